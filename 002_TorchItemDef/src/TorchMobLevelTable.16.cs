@@ -1,0 +1,1203 @@
+using System.Linq;
+
+using UnityEngine;
+
+public partial class TorchMobLevelTable : MonoBehaviour
+{
+    /// <summary>
+    /// Fills the shared list with 60 entries in ascending level order, then stores a snapshot of it
+    /// in the level table under key 101. Level n sits at array index n - 1 because entries are
+    /// added from level 1 to 60 with no gaps or sorting step. Inserting, removing or reordering a
+    /// block shifts every later level to a different index.
+    /// </summary>
+    private void AddSkeleton_Archer_ChampionLevelData()
+    {
+        // The list is shared with the other Add...LevelData methods, so it must be emptied first.
+        // Without this step, any entries another enemy left behind would be copied into this
+        // enemy's array ahead of level 1 and shift every index.
+        _mobLevelDataList.Clear();
+
+        // Level 1 is the baseline for every later entry. moveSpeed 2.3, critProb 0.01, zero range
+        // and special attack chances, decisionInterval 2 and zero chanceToHit, armor, timeEarned
+        // and blockProb stay the same through level 60. Only attack, hp, gainExp, attackProb and
+        // attackDelayRate change with level.
+        var ld_1 = new MobLevelData();
+        ld_1.level = 1;
+        ld_1.attack = 60;
+        ld_1.hp = 203;
+        ld_1.gainExp = 248;
+        ld_1.attackSpeedRate = 1f;
+        ld_1.moveSpeed = 2.3f;
+        ld_1.critProb = 0.01f;
+        ld_1.attackProb = 0.5f;
+        ld_1.rangeAttackProb = 0.0f;
+        ld_1.specialAttackProb = 0.0f;
+        ld_1.attackDelayRate = 2f;
+        ld_1.decisionInterval = 2f;
+        ld_1.chanceToHit = 0;
+        ld_1.armor = 0;
+        ld_1.timeEarned = 0;
+        ld_1.blockProb = 0;
+        _mobLevelDataList.Add(ld_1);
+
+        // Levels 1 to 5 raise attack in small steps (60, 64, 72, 81, 97). hp rises from 203 to 407
+        // by level 3 and then holds there until level 5.
+        var ld_2 = new MobLevelData();
+        ld_2.level = 2;
+        ld_2.attack = 64;
+        ld_2.hp = 306;
+        // gainExp rises at every level, but the step shrinks. It is +116 from level 1 to 2, about
+        // +60 by level 22 and about +40 by level 37. It grows again after level 40, reaching about
+        // +84 by level 60.
+        ld_2.gainExp = 364;
+        ld_2.attackSpeedRate = 1f;
+        ld_2.moveSpeed = 2.3f;
+        ld_2.critProb = 0.01f;
+        ld_2.attackProb = 0.5f;
+        ld_2.rangeAttackProb = 0.0f;
+        ld_2.specialAttackProb = 0.0f;
+        ld_2.attackDelayRate = 2f;
+        ld_2.decisionInterval = 2f;
+        ld_2.chanceToHit = 0;
+        ld_2.armor = 0;
+        ld_2.timeEarned = 0;
+        ld_2.blockProb = 0;
+        _mobLevelDataList.Add(ld_2);
+
+        var ld_3 = new MobLevelData();
+        ld_3.level = 3;
+        ld_3.attack = 72;
+        ld_3.hp = 407;
+        ld_3.gainExp = 476;
+        ld_3.attackSpeedRate = 1f;
+        ld_3.moveSpeed = 2.3f;
+        ld_3.critProb = 0.01f;
+        ld_3.attackProb = 0.5f;
+        ld_3.rangeAttackProb = 0.0f;
+        ld_3.specialAttackProb = 0.0f;
+        ld_3.attackDelayRate = 2f;
+        ld_3.decisionInterval = 2f;
+        ld_3.chanceToHit = 0;
+        ld_3.armor = 0;
+        ld_3.timeEarned = 0;
+        ld_3.blockProb = 0;
+        _mobLevelDataList.Add(ld_3);
+
+        var ld_4 = new MobLevelData();
+        ld_4.level = 4;
+        ld_4.attack = 81;
+        ld_4.hp = 407;
+        ld_4.gainExp = 585;
+        ld_4.attackSpeedRate = 1f;
+        ld_4.moveSpeed = 2.3f;
+        ld_4.critProb = 0.01f;
+        ld_4.attackProb = 0.5f;
+        ld_4.rangeAttackProb = 0.0f;
+        ld_4.specialAttackProb = 0.0f;
+        ld_4.attackDelayRate = 2f;
+        ld_4.decisionInterval = 2f;
+        ld_4.chanceToHit = 0;
+        ld_4.armor = 0;
+        ld_4.timeEarned = 0;
+        ld_4.blockProb = 0;
+        _mobLevelDataList.Add(ld_4);
+
+        var ld_5 = new MobLevelData();
+        ld_5.level = 5;
+        ld_5.attack = 97;
+        ld_5.hp = 407;
+        ld_5.gainExp = 690;
+        ld_5.attackSpeedRate = 1f;
+        ld_5.moveSpeed = 2.3f;
+        ld_5.critProb = 0.01f;
+        ld_5.attackProb = 0.5f;
+        ld_5.rangeAttackProb = 0.0f;
+        ld_5.specialAttackProb = 0.0f;
+        ld_5.attackDelayRate = 2f;
+        ld_5.decisionInterval = 2f;
+        ld_5.chanceToHit = 0;
+        ld_5.armor = 0;
+        ld_5.timeEarned = 0;
+        ld_5.blockProb = 0;
+        _mobLevelDataList.Add(ld_5);
+
+        // Level 6 starts the second tier. attackProb goes from 0.5 to 0.6 and hp jumps from 407 to
+        // 713.
+        var ld_6 = new MobLevelData();
+        ld_6.level = 6;
+        ld_6.attack = 129;
+        ld_6.hp = 713;
+        ld_6.gainExp = 789;
+        ld_6.attackSpeedRate = 1f;
+        ld_6.moveSpeed = 2.3f;
+        ld_6.critProb = 0.01f;
+        ld_6.attackProb = 0.6f;
+        ld_6.rangeAttackProb = 0.0f;
+        ld_6.specialAttackProb = 0.0f;
+        ld_6.attackDelayRate = 2f;
+        ld_6.decisionInterval = 2f;
+        ld_6.chanceToHit = 0;
+        ld_6.armor = 0;
+        ld_6.timeEarned = 0;
+        ld_6.blockProb = 0;
+        _mobLevelDataList.Add(ld_6);
+
+        var ld_7 = new MobLevelData();
+        ld_7.level = 7;
+        ld_7.attack = 145;
+        ld_7.hp = 713;
+        ld_7.gainExp = 886;
+        ld_7.attackSpeedRate = 1f;
+        ld_7.moveSpeed = 2.3f;
+        ld_7.critProb = 0.01f;
+        ld_7.attackProb = 0.6f;
+        ld_7.rangeAttackProb = 0.0f;
+        ld_7.specialAttackProb = 0.0f;
+        ld_7.attackDelayRate = 2f;
+        ld_7.decisionInterval = 2f;
+        ld_7.chanceToHit = 0;
+        ld_7.armor = 0;
+        ld_7.timeEarned = 0;
+        ld_7.blockProb = 0;
+        _mobLevelDataList.Add(ld_7);
+
+        var ld_8 = new MobLevelData();
+        ld_8.level = 8;
+        ld_8.attack = 162;
+        ld_8.hp = 729;
+        ld_8.gainExp = 980;
+        ld_8.attackSpeedRate = 1f;
+        ld_8.moveSpeed = 2.3f;
+        ld_8.critProb = 0.01f;
+        ld_8.attackProb = 0.6f;
+        ld_8.rangeAttackProb = 0.0f;
+        ld_8.specialAttackProb = 0.0f;
+        ld_8.attackDelayRate = 2f;
+        ld_8.decisionInterval = 2f;
+        ld_8.chanceToHit = 0;
+        ld_8.armor = 0;
+        ld_8.timeEarned = 0;
+        ld_8.blockProb = 0;
+        _mobLevelDataList.Add(ld_8);
+
+        var ld_9 = new MobLevelData();
+        ld_9.level = 9;
+        ld_9.attack = 178;
+        ld_9.hp = 801;
+        ld_9.gainExp = 1070;
+        ld_9.attackSpeedRate = 1f;
+        ld_9.moveSpeed = 2.3f;
+        ld_9.critProb = 0.01f;
+        ld_9.attackProb = 0.6f;
+        ld_9.rangeAttackProb = 0.0f;
+        ld_9.specialAttackProb = 0.0f;
+        ld_9.attackDelayRate = 2f;
+        ld_9.decisionInterval = 2f;
+        ld_9.chanceToHit = 0;
+        ld_9.armor = 0;
+        ld_9.timeEarned = 0;
+        ld_9.blockProb = 0;
+        _mobLevelDataList.Add(ld_9);
+
+        var ld_10 = new MobLevelData();
+        ld_10.level = 10;
+        ld_10.attack = 194;
+        ld_10.hp = 1005;
+        ld_10.gainExp = 1158;
+        ld_10.attackSpeedRate = 1f;
+        ld_10.moveSpeed = 2.3f;
+        ld_10.critProb = 0.01f;
+        ld_10.attackProb = 0.6f;
+        ld_10.rangeAttackProb = 0.0f;
+        ld_10.specialAttackProb = 0.0f;
+        ld_10.attackDelayRate = 2f;
+        ld_10.decisionInterval = 2f;
+        ld_10.chanceToHit = 0;
+        ld_10.armor = 0;
+        ld_10.timeEarned = 0;
+        ld_10.blockProb = 0;
+        _mobLevelDataList.Add(ld_10);
+
+        // Level 11 is the largest relative jump in the table. Attack goes from 194 to 465, about
+        // 2.4 times, and hp goes from 1005 to 2070. Both values then stay the same through level
+        // 15, while gainExp keeps rising.
+        var ld_11 = new MobLevelData();
+        ld_11.level = 11;
+        ld_11.attack = 465;
+        ld_11.hp = 2070;
+        ld_11.gainExp = 1243;
+        ld_11.attackSpeedRate = 1f;
+        ld_11.moveSpeed = 2.3f;
+        ld_11.critProb = 0.01f;
+        // attackProb steps up once per tier: 0.5 at level 1, 0.6 at 6, 0.7 at 11, 0.8 at 16, and 1
+        // from level 21 on. A probability field should stay within 0 to 1 when tuning.
+        ld_11.attackProb = 0.7f;
+        ld_11.rangeAttackProb = 0.0f;
+        ld_11.specialAttackProb = 0.0f;
+        ld_11.attackDelayRate = 2f;
+        ld_11.decisionInterval = 2f;
+        ld_11.chanceToHit = 0;
+        ld_11.armor = 0;
+        ld_11.timeEarned = 0;
+        ld_11.blockProb = 0;
+        _mobLevelDataList.Add(ld_11);
+
+        var ld_12 = new MobLevelData();
+        ld_12.level = 12;
+        ld_12.attack = 465;
+        ld_12.hp = 2070;
+        ld_12.gainExp = 1324;
+        ld_12.attackSpeedRate = 1f;
+        ld_12.moveSpeed = 2.3f;
+        ld_12.critProb = 0.01f;
+        ld_12.attackProb = 0.7f;
+        ld_12.rangeAttackProb = 0.0f;
+        ld_12.specialAttackProb = 0.0f;
+        ld_12.attackDelayRate = 2f;
+        ld_12.decisionInterval = 2f;
+        ld_12.chanceToHit = 0;
+        ld_12.armor = 0;
+        ld_12.timeEarned = 0;
+        ld_12.blockProb = 0;
+        _mobLevelDataList.Add(ld_12);
+
+        var ld_13 = new MobLevelData();
+        ld_13.level = 13;
+        ld_13.attack = 465;
+        ld_13.hp = 2070;
+        ld_13.gainExp = 1404;
+        ld_13.attackSpeedRate = 1f;
+        ld_13.moveSpeed = 2.3f;
+        ld_13.critProb = 0.01f;
+        ld_13.attackProb = 0.7f;
+        ld_13.rangeAttackProb = 0.0f;
+        ld_13.specialAttackProb = 0.0f;
+        ld_13.attackDelayRate = 2f;
+        ld_13.decisionInterval = 2f;
+        ld_13.chanceToHit = 0;
+        ld_13.armor = 0;
+        ld_13.timeEarned = 0;
+        ld_13.blockProb = 0;
+        _mobLevelDataList.Add(ld_13);
+
+        var ld_14 = new MobLevelData();
+        ld_14.level = 14;
+        ld_14.attack = 465;
+        ld_14.hp = 2070;
+        ld_14.gainExp = 1480;
+        ld_14.attackSpeedRate = 1f;
+        ld_14.moveSpeed = 2.3f;
+        ld_14.critProb = 0.01f;
+        ld_14.attackProb = 0.7f;
+        ld_14.rangeAttackProb = 0.0f;
+        ld_14.specialAttackProb = 0.0f;
+        ld_14.attackDelayRate = 2f;
+        ld_14.decisionInterval = 2f;
+        ld_14.chanceToHit = 0;
+        ld_14.armor = 0;
+        ld_14.timeEarned = 0;
+        ld_14.blockProb = 0;
+        _mobLevelDataList.Add(ld_14);
+
+        var ld_15 = new MobLevelData();
+        ld_15.level = 15;
+        ld_15.attack = 465;
+        ld_15.hp = 2070;
+        ld_15.gainExp = 1555;
+        ld_15.attackSpeedRate = 1f;
+        ld_15.moveSpeed = 2.3f;
+        ld_15.critProb = 0.01f;
+        ld_15.attackProb = 0.7f;
+        ld_15.rangeAttackProb = 0.0f;
+        ld_15.specialAttackProb = 0.0f;
+        ld_15.attackDelayRate = 2f;
+        ld_15.decisionInterval = 2f;
+        ld_15.chanceToHit = 0;
+        ld_15.armor = 0;
+        ld_15.timeEarned = 0;
+        ld_15.blockProb = 0;
+        _mobLevelDataList.Add(ld_15);
+
+        // Level 16 starts a new tier. Attack goes to 667 and hp to 2969, and attackDelayRate drops
+        // from 2 to 1.7 for the first time.
+        var ld_16 = new MobLevelData();
+        ld_16.level = 16;
+        ld_16.attack = 667;
+        ld_16.hp = 2969;
+        ld_16.gainExp = 1627;
+        ld_16.attackSpeedRate = 1f;
+        ld_16.moveSpeed = 2.3f;
+        ld_16.critProb = 0.01f;
+        ld_16.attackProb = 0.8f;
+        ld_16.rangeAttackProb = 0.0f;
+        ld_16.specialAttackProb = 0.0f;
+        // attackDelayRate only decreases with level: 2 for levels 1 to 15, 1.7 for 16 to 30, and
+        // 1.6 for 31 to 60.
+        ld_16.attackDelayRate = 1.7f;
+        ld_16.decisionInterval = 2f;
+        ld_16.chanceToHit = 0;
+        ld_16.armor = 0;
+        ld_16.timeEarned = 0;
+        ld_16.blockProb = 0;
+        _mobLevelDataList.Add(ld_16);
+
+        var ld_17 = new MobLevelData();
+        ld_17.level = 17;
+        ld_17.attack = 667;
+        ld_17.hp = 2969;
+        ld_17.gainExp = 1696;
+        ld_17.attackSpeedRate = 1f;
+        ld_17.moveSpeed = 2.3f;
+        ld_17.critProb = 0.01f;
+        ld_17.attackProb = 0.8f;
+        ld_17.rangeAttackProb = 0.0f;
+        ld_17.specialAttackProb = 0.0f;
+        ld_17.attackDelayRate = 1.7f;
+        ld_17.decisionInterval = 2f;
+        ld_17.chanceToHit = 0;
+        ld_17.armor = 0;
+        ld_17.timeEarned = 0;
+        ld_17.blockProb = 0;
+        _mobLevelDataList.Add(ld_17);
+
+        var ld_18 = new MobLevelData();
+        ld_18.level = 18;
+        ld_18.attack = 667;
+        ld_18.hp = 2969;
+        ld_18.gainExp = 1765;
+        ld_18.attackSpeedRate = 1f;
+        ld_18.moveSpeed = 2.3f;
+        ld_18.critProb = 0.01f;
+        ld_18.attackProb = 0.8f;
+        ld_18.rangeAttackProb = 0.0f;
+        ld_18.specialAttackProb = 0.0f;
+        ld_18.attackDelayRate = 1.7f;
+        ld_18.decisionInterval = 2f;
+        ld_18.chanceToHit = 0;
+        ld_18.armor = 0;
+        ld_18.timeEarned = 0;
+        ld_18.blockProb = 0;
+        _mobLevelDataList.Add(ld_18);
+
+        var ld_19 = new MobLevelData();
+        ld_19.level = 19;
+        ld_19.attack = 667;
+        ld_19.hp = 2969;
+        ld_19.gainExp = 1831;
+        ld_19.attackSpeedRate = 1f;
+        ld_19.moveSpeed = 2.3f;
+        ld_19.critProb = 0.01f;
+        ld_19.attackProb = 0.8f;
+        ld_19.rangeAttackProb = 0.0f;
+        ld_19.specialAttackProb = 0.0f;
+        ld_19.attackDelayRate = 1.7f;
+        ld_19.decisionInterval = 2f;
+        ld_19.chanceToHit = 0;
+        ld_19.armor = 0;
+        ld_19.timeEarned = 0;
+        ld_19.blockProb = 0;
+        _mobLevelDataList.Add(ld_19);
+
+        var ld_20 = new MobLevelData();
+        ld_20.level = 20;
+        ld_20.attack = 667;
+        // hp is 2818 here, while levels 16 to 19 use 2969.
+        ld_20.hp = 2818;
+        ld_20.gainExp = 1894;
+        ld_20.attackSpeedRate = 1f;
+        ld_20.moveSpeed = 2.3f;
+        ld_20.critProb = 0.01f;
+        ld_20.attackProb = 0.8f;
+        ld_20.rangeAttackProb = 0.0f;
+        ld_20.specialAttackProb = 0.0f;
+        ld_20.attackDelayRate = 1.7f;
+        ld_20.decisionInterval = 2f;
+        ld_20.chanceToHit = 0;
+        ld_20.armor = 0;
+        ld_20.timeEarned = 0;
+        ld_20.blockProb = 0;
+        _mobLevelDataList.Add(ld_20);
+
+        // Level 21 starts the tier where attackProb reaches 1. Attack is 1134 and hp 4698 for
+        // levels 21 to 25.
+        var ld_21 = new MobLevelData();
+        ld_21.level = 21;
+        ld_21.attack = 1134;
+        ld_21.hp = 4698;
+        ld_21.gainExp = 1958;
+        ld_21.attackSpeedRate = 1f;
+        ld_21.moveSpeed = 2.3f;
+        ld_21.critProb = 0.01f;
+        ld_21.attackProb = 1f;
+        ld_21.rangeAttackProb = 0.0f;
+        ld_21.specialAttackProb = 0.0f;
+        ld_21.attackDelayRate = 1.7f;
+        ld_21.decisionInterval = 2f;
+        ld_21.chanceToHit = 0;
+        ld_21.armor = 0;
+        ld_21.timeEarned = 0;
+        ld_21.blockProb = 0;
+        _mobLevelDataList.Add(ld_21);
+
+        var ld_22 = new MobLevelData();
+        ld_22.level = 22;
+        ld_22.attack = 1134;
+        ld_22.hp = 4698;
+        ld_22.gainExp = 2018;
+        ld_22.attackSpeedRate = 1f;
+        ld_22.moveSpeed = 2.3f;
+        ld_22.critProb = 0.01f;
+        ld_22.attackProb = 1f;
+        ld_22.rangeAttackProb = 0.0f;
+        ld_22.specialAttackProb = 0.0f;
+        ld_22.attackDelayRate = 1.7f;
+        ld_22.decisionInterval = 2f;
+        ld_22.chanceToHit = 0;
+        ld_22.armor = 0;
+        ld_22.timeEarned = 0;
+        ld_22.blockProb = 0;
+        _mobLevelDataList.Add(ld_22);
+
+        var ld_23 = new MobLevelData();
+        ld_23.level = 23;
+        ld_23.attack = 1134;
+        ld_23.hp = 4698;
+        ld_23.gainExp = 2077;
+        ld_23.attackSpeedRate = 1f;
+        ld_23.moveSpeed = 2.3f;
+        ld_23.critProb = 0.01f;
+        ld_23.attackProb = 1f;
+        ld_23.rangeAttackProb = 0.0f;
+        ld_23.specialAttackProb = 0.0f;
+        ld_23.attackDelayRate = 1.7f;
+        ld_23.decisionInterval = 2f;
+        ld_23.chanceToHit = 0;
+        ld_23.armor = 0;
+        ld_23.timeEarned = 0;
+        ld_23.blockProb = 0;
+        _mobLevelDataList.Add(ld_23);
+
+        var ld_24 = new MobLevelData();
+        ld_24.level = 24;
+        ld_24.attack = 1134;
+        ld_24.hp = 4698;
+        ld_24.gainExp = 2134;
+        ld_24.attackSpeedRate = 1f;
+        ld_24.moveSpeed = 2.3f;
+        ld_24.critProb = 0.01f;
+        ld_24.attackProb = 1f;
+        ld_24.rangeAttackProb = 0.0f;
+        ld_24.specialAttackProb = 0.0f;
+        ld_24.attackDelayRate = 1.7f;
+        ld_24.decisionInterval = 2f;
+        ld_24.chanceToHit = 0;
+        ld_24.armor = 0;
+        ld_24.timeEarned = 0;
+        ld_24.blockProb = 0;
+        _mobLevelDataList.Add(ld_24);
+
+        var ld_25 = new MobLevelData();
+        ld_25.level = 25;
+        ld_25.attack = 1134;
+        ld_25.hp = 4698;
+        ld_25.gainExp = 2190;
+        ld_25.attackSpeedRate = 1f;
+        ld_25.moveSpeed = 2.3f;
+        ld_25.critProb = 0.01f;
+        ld_25.attackProb = 1f;
+        ld_25.rangeAttackProb = 0.0f;
+        ld_25.specialAttackProb = 0.0f;
+        ld_25.attackDelayRate = 1.7f;
+        ld_25.decisionInterval = 2f;
+        ld_25.chanceToHit = 0;
+        ld_25.armor = 0;
+        ld_25.timeEarned = 0;
+        ld_25.blockProb = 0;
+        _mobLevelDataList.Add(ld_25);
+
+        // Level 26 raises attack to 1401 and hp to 5144, held flat through level 30.
+        var ld_26 = new MobLevelData();
+        ld_26.level = 26;
+        ld_26.attack = 1401;
+        ld_26.hp = 5144;
+        ld_26.gainExp = 2244;
+        ld_26.attackSpeedRate = 1f;
+        ld_26.moveSpeed = 2.3f;
+        ld_26.critProb = 0.01f;
+        ld_26.attackProb = 1f;
+        ld_26.rangeAttackProb = 0.0f;
+        ld_26.specialAttackProb = 0.0f;
+        ld_26.attackDelayRate = 1.7f;
+        ld_26.decisionInterval = 2f;
+        ld_26.chanceToHit = 0;
+        ld_26.armor = 0;
+        ld_26.timeEarned = 0;
+        ld_26.blockProb = 0;
+        _mobLevelDataList.Add(ld_26);
+
+        var ld_27 = new MobLevelData();
+        ld_27.level = 27;
+        ld_27.attack = 1401;
+        ld_27.hp = 5144;
+        ld_27.gainExp = 2296;
+        ld_27.attackSpeedRate = 1f;
+        ld_27.moveSpeed = 2.3f;
+        ld_27.critProb = 0.01f;
+        ld_27.attackProb = 1f;
+        ld_27.rangeAttackProb = 0.0f;
+        ld_27.specialAttackProb = 0.0f;
+        ld_27.attackDelayRate = 1.7f;
+        ld_27.decisionInterval = 2f;
+        ld_27.chanceToHit = 0;
+        ld_27.armor = 0;
+        ld_27.timeEarned = 0;
+        ld_27.blockProb = 0;
+        _mobLevelDataList.Add(ld_27);
+
+        var ld_28 = new MobLevelData();
+        ld_28.level = 28;
+        ld_28.attack = 1401;
+        ld_28.hp = 5144;
+        ld_28.gainExp = 2349;
+        ld_28.attackSpeedRate = 1f;
+        ld_28.moveSpeed = 2.3f;
+        ld_28.critProb = 0.01f;
+        ld_28.attackProb = 1f;
+        ld_28.rangeAttackProb = 0.0f;
+        ld_28.specialAttackProb = 0.0f;
+        ld_28.attackDelayRate = 1.7f;
+        ld_28.decisionInterval = 2f;
+        ld_28.chanceToHit = 0;
+        ld_28.armor = 0;
+        ld_28.timeEarned = 0;
+        ld_28.blockProb = 0;
+        _mobLevelDataList.Add(ld_28);
+
+        var ld_29 = new MobLevelData();
+        ld_29.level = 29;
+        ld_29.attack = 1401;
+        ld_29.hp = 5144;
+        ld_29.gainExp = 2398;
+        ld_29.attackSpeedRate = 1f;
+        ld_29.moveSpeed = 2.3f;
+        ld_29.critProb = 0.01f;
+        ld_29.attackProb = 1f;
+        ld_29.rangeAttackProb = 0.0f;
+        ld_29.specialAttackProb = 0.0f;
+        ld_29.attackDelayRate = 1.7f;
+        ld_29.decisionInterval = 2f;
+        ld_29.chanceToHit = 0;
+        ld_29.armor = 0;
+        ld_29.timeEarned = 0;
+        ld_29.blockProb = 0;
+        _mobLevelDataList.Add(ld_29);
+
+        var ld_30 = new MobLevelData();
+        ld_30.level = 30;
+        ld_30.attack = 1401;
+        ld_30.hp = 5144;
+        ld_30.gainExp = 2448;
+        ld_30.attackSpeedRate = 1f;
+        ld_30.moveSpeed = 2.3f;
+        ld_30.critProb = 0.01f;
+        ld_30.attackProb = 1f;
+        ld_30.rangeAttackProb = 0.0f;
+        ld_30.specialAttackProb = 0.0f;
+        ld_30.attackDelayRate = 1.7f;
+        ld_30.decisionInterval = 2f;
+        ld_30.chanceToHit = 0;
+        ld_30.armor = 0;
+        ld_30.timeEarned = 0;
+        ld_30.blockProb = 0;
+        _mobLevelDataList.Add(ld_30);
+
+        // Level 31 raises attack to 1743 and hp to 7542, and sets attackDelayRate to 1.6, the
+        // value used through level 60.
+        var ld_31 = new MobLevelData();
+        ld_31.level = 31;
+        ld_31.attack = 1743;
+        ld_31.hp = 7542;
+        ld_31.gainExp = 2496;
+        ld_31.attackSpeedRate = 1f;
+        ld_31.moveSpeed = 2.3f;
+        ld_31.critProb = 0.01f;
+        ld_31.attackProb = 1f;
+        ld_31.rangeAttackProb = 0.0f;
+        ld_31.specialAttackProb = 0.0f;
+        // 1.6 is the lowest attackDelayRate in the table. Every level from here to 60 repeats it.
+        ld_31.attackDelayRate = 1.6f;
+        ld_31.decisionInterval = 2f;
+        ld_31.chanceToHit = 0;
+        ld_31.armor = 0;
+        ld_31.timeEarned = 0;
+        ld_31.blockProb = 0;
+        _mobLevelDataList.Add(ld_31);
+
+        var ld_32 = new MobLevelData();
+        ld_32.level = 32;
+        ld_32.attack = 1743;
+        ld_32.hp = 7542;
+        ld_32.gainExp = 2542;
+        ld_32.attackSpeedRate = 1f;
+        ld_32.moveSpeed = 2.3f;
+        ld_32.critProb = 0.01f;
+        ld_32.attackProb = 1f;
+        ld_32.rangeAttackProb = 0.0f;
+        ld_32.specialAttackProb = 0.0f;
+        ld_32.attackDelayRate = 1.6f;
+        ld_32.decisionInterval = 2f;
+        ld_32.chanceToHit = 0;
+        ld_32.armor = 0;
+        ld_32.timeEarned = 0;
+        ld_32.blockProb = 0;
+        _mobLevelDataList.Add(ld_32);
+
+        var ld_33 = new MobLevelData();
+        ld_33.level = 33;
+        ld_33.attack = 1743;
+        ld_33.hp = 7542;
+        ld_33.gainExp = 2588;
+        ld_33.attackSpeedRate = 1f;
+        ld_33.moveSpeed = 2.3f;
+        ld_33.critProb = 0.01f;
+        ld_33.attackProb = 1f;
+        ld_33.rangeAttackProb = 0.0f;
+        ld_33.specialAttackProb = 0.0f;
+        ld_33.attackDelayRate = 1.6f;
+        ld_33.decisionInterval = 2f;
+        ld_33.chanceToHit = 0;
+        ld_33.armor = 0;
+        ld_33.timeEarned = 0;
+        ld_33.blockProb = 0;
+        _mobLevelDataList.Add(ld_33);
+
+        var ld_34 = new MobLevelData();
+        ld_34.level = 34;
+        ld_34.attack = 1743;
+        ld_34.hp = 7542;
+        ld_34.gainExp = 2632;
+        ld_34.attackSpeedRate = 1f;
+        ld_34.moveSpeed = 2.3f;
+        ld_34.critProb = 0.01f;
+        ld_34.attackProb = 1f;
+        ld_34.rangeAttackProb = 0.0f;
+        ld_34.specialAttackProb = 0.0f;
+        ld_34.attackDelayRate = 1.6f;
+        ld_34.decisionInterval = 2f;
+        ld_34.chanceToHit = 0;
+        ld_34.armor = 0;
+        ld_34.timeEarned = 0;
+        ld_34.blockProb = 0;
+        _mobLevelDataList.Add(ld_34);
+
+        var ld_35 = new MobLevelData();
+        ld_35.level = 35;
+        ld_35.attack = 1743;
+        ld_35.hp = 7542;
+        ld_35.gainExp = 2676;
+        ld_35.attackSpeedRate = 1f;
+        ld_35.moveSpeed = 2.3f;
+        ld_35.critProb = 0.01f;
+        ld_35.attackProb = 1f;
+        ld_35.rangeAttackProb = 0.0f;
+        ld_35.specialAttackProb = 0.0f;
+        ld_35.attackDelayRate = 1.6f;
+        ld_35.decisionInterval = 2f;
+        ld_35.chanceToHit = 0;
+        ld_35.armor = 0;
+        ld_35.timeEarned = 0;
+        ld_35.blockProb = 0;
+        _mobLevelDataList.Add(ld_35);
+
+        // Level 36 raises attack to 2025 and hp to 10546. hp rises again to 12339 at level 38, and
+        // attack rises to 2187 at level 40.
+        var ld_36 = new MobLevelData();
+        ld_36.level = 36;
+        ld_36.attack = 2025;
+        ld_36.hp = 10546;
+        ld_36.gainExp = 2718;
+        ld_36.attackSpeedRate = 1f;
+        ld_36.moveSpeed = 2.3f;
+        ld_36.critProb = 0.01f;
+        ld_36.attackProb = 1f;
+        ld_36.rangeAttackProb = 0.0f;
+        ld_36.specialAttackProb = 0.0f;
+        ld_36.attackDelayRate = 1.6f;
+        ld_36.decisionInterval = 2f;
+        ld_36.chanceToHit = 0;
+        ld_36.armor = 0;
+        ld_36.timeEarned = 0;
+        ld_36.blockProb = 0;
+        _mobLevelDataList.Add(ld_36);
+
+        var ld_37 = new MobLevelData();
+        ld_37.level = 37;
+        ld_37.attack = 2025;
+        ld_37.hp = 10546;
+        ld_37.gainExp = 2758;
+        ld_37.attackSpeedRate = 1f;
+        ld_37.moveSpeed = 2.3f;
+        ld_37.critProb = 0.01f;
+        ld_37.attackProb = 1f;
+        ld_37.rangeAttackProb = 0.0f;
+        ld_37.specialAttackProb = 0.0f;
+        ld_37.attackDelayRate = 1.6f;
+        ld_37.decisionInterval = 2f;
+        ld_37.chanceToHit = 0;
+        ld_37.armor = 0;
+        ld_37.timeEarned = 0;
+        ld_37.blockProb = 0;
+        _mobLevelDataList.Add(ld_37);
+
+        var ld_38 = new MobLevelData();
+        ld_38.level = 38;
+        ld_38.attack = 2025;
+        ld_38.hp = 12339;
+        ld_38.gainExp = 2800;
+        ld_38.attackSpeedRate = 1f;
+        ld_38.moveSpeed = 2.3f;
+        ld_38.critProb = 0.01f;
+        ld_38.attackProb = 1f;
+        ld_38.rangeAttackProb = 0.0f;
+        ld_38.specialAttackProb = 0.0f;
+        ld_38.attackDelayRate = 1.6f;
+        ld_38.decisionInterval = 2f;
+        ld_38.chanceToHit = 0;
+        ld_38.armor = 0;
+        ld_38.timeEarned = 0;
+        ld_38.blockProb = 0;
+        _mobLevelDataList.Add(ld_38);
+
+        var ld_39 = new MobLevelData();
+        ld_39.level = 39;
+        ld_39.attack = 2025;
+        ld_39.hp = 12339;
+        ld_39.gainExp = 2839;
+        ld_39.attackSpeedRate = 1f;
+        ld_39.moveSpeed = 2.3f;
+        ld_39.critProb = 0.01f;
+        ld_39.attackProb = 1f;
+        ld_39.rangeAttackProb = 0.0f;
+        ld_39.specialAttackProb = 0.0f;
+        ld_39.attackDelayRate = 1.6f;
+        ld_39.decisionInterval = 2f;
+        ld_39.chanceToHit = 0;
+        ld_39.armor = 0;
+        ld_39.timeEarned = 0;
+        ld_39.blockProb = 0;
+        _mobLevelDataList.Add(ld_39);
+
+        var ld_40 = new MobLevelData();
+        ld_40.level = 40;
+        ld_40.attack = 2187;
+        ld_40.hp = 12339;
+        ld_40.gainExp = 2877;
+        ld_40.attackSpeedRate = 1f;
+        ld_40.moveSpeed = 2.3f;
+        ld_40.critProb = 0.01f;
+        ld_40.attackProb = 1f;
+        ld_40.rangeAttackProb = 0.0f;
+        ld_40.specialAttackProb = 0.0f;
+        ld_40.attackDelayRate = 1.6f;
+        ld_40.decisionInterval = 2f;
+        ld_40.chanceToHit = 0;
+        ld_40.armor = 0;
+        ld_40.timeEarned = 0;
+        ld_40.blockProb = 0;
+        _mobLevelDataList.Add(ld_40);
+
+        // Level 41 ends the flat tiers. From here every level raises attack, hp and gainExp. Level
+        // 41 jumps attack from 2187 to 2898.
+        var ld_41 = new MobLevelData();
+        ld_41.level = 41;
+        ld_41.attack = 2898;
+        ld_41.hp = 15390;
+        ld_41.gainExp = 2935;
+        ld_41.attackSpeedRate = 1f;
+        ld_41.moveSpeed = 2.3f;
+        ld_41.critProb = 0.01f;
+        ld_41.attackProb = 1f;
+        ld_41.rangeAttackProb = 0.0f;
+        ld_41.specialAttackProb = 0.0f;
+        ld_41.attackDelayRate = 1.6f;
+        ld_41.decisionInterval = 2f;
+        ld_41.chanceToHit = 0;
+        ld_41.armor = 0;
+        ld_41.timeEarned = 0;
+        ld_41.blockProb = 0;
+        _mobLevelDataList.Add(ld_41);
+
+        var ld_42 = new MobLevelData();
+        ld_42.level = 42;
+        ld_42.attack = 2956;
+        ld_42.hp = 18090;
+        ld_42.gainExp = 2994;
+        ld_42.attackSpeedRate = 1f;
+        ld_42.moveSpeed = 2.3f;
+        ld_42.critProb = 0.01f;
+        ld_42.attackProb = 1f;
+        ld_42.rangeAttackProb = 0.0f;
+        ld_42.specialAttackProb = 0.0f;
+        ld_42.attackDelayRate = 1.6f;
+        ld_42.decisionInterval = 2f;
+        ld_42.chanceToHit = 0;
+        ld_42.armor = 0;
+        ld_42.timeEarned = 0;
+        ld_42.blockProb = 0;
+        _mobLevelDataList.Add(ld_42);
+
+        var ld_43 = new MobLevelData();
+        ld_43.level = 43;
+        ld_43.attack = 3015;
+        ld_43.hp = 19359;
+        ld_43.gainExp = 3054;
+        ld_43.attackSpeedRate = 1f;
+        ld_43.moveSpeed = 2.3f;
+        ld_43.critProb = 0.01f;
+        ld_43.attackProb = 1f;
+        ld_43.rangeAttackProb = 0.0f;
+        ld_43.specialAttackProb = 0.0f;
+        ld_43.attackDelayRate = 1.6f;
+        ld_43.decisionInterval = 2f;
+        ld_43.chanceToHit = 0;
+        ld_43.armor = 0;
+        ld_43.timeEarned = 0;
+        ld_43.blockProb = 0;
+        _mobLevelDataList.Add(ld_43);
+
+        // hp at level 44 is 19017, below level 43's 19359. Unlike the other columns, hp here does
+        // not rise strictly level by level.
+        var ld_44 = new MobLevelData();
+        ld_44.level = 44;
+        ld_44.attack = 3075;
+        ld_44.hp = 19017;
+        ld_44.gainExp = 3115;
+        ld_44.attackSpeedRate = 1f;
+        ld_44.moveSpeed = 2.3f;
+        ld_44.critProb = 0.01f;
+        ld_44.attackProb = 1f;
+        ld_44.rangeAttackProb = 0.0f;
+        ld_44.specialAttackProb = 0.0f;
+        ld_44.attackDelayRate = 1.6f;
+        ld_44.decisionInterval = 2f;
+        ld_44.chanceToHit = 0;
+        ld_44.armor = 0;
+        ld_44.timeEarned = 0;
+        ld_44.blockProb = 0;
+        _mobLevelDataList.Add(ld_44);
+
+        var ld_45 = new MobLevelData();
+        ld_45.level = 45;
+        ld_45.attack = 3136;
+        ld_45.hp = 21115;
+        ld_45.gainExp = 3177;
+        ld_45.attackSpeedRate = 1f;
+        ld_45.moveSpeed = 2.3f;
+        ld_45.critProb = 0.01f;
+        ld_45.attackProb = 1f;
+        ld_45.rangeAttackProb = 0.0f;
+        ld_45.specialAttackProb = 0.0f;
+        ld_45.attackDelayRate = 1.6f;
+        ld_45.decisionInterval = 2f;
+        ld_45.chanceToHit = 0;
+        ld_45.armor = 0;
+        ld_45.timeEarned = 0;
+        ld_45.blockProb = 0;
+        _mobLevelDataList.Add(ld_45);
+
+        var ld_46 = new MobLevelData();
+        ld_46.level = 46;
+        ld_46.attack = 3199;
+        ld_46.hp = 21602;
+        ld_46.gainExp = 3241;
+        ld_46.attackSpeedRate = 1f;
+        ld_46.moveSpeed = 2.3f;
+        ld_46.critProb = 0.01f;
+        ld_46.attackProb = 1f;
+        ld_46.rangeAttackProb = 0.0f;
+        ld_46.specialAttackProb = 0.0f;
+        ld_46.attackDelayRate = 1.6f;
+        ld_46.decisionInterval = 2f;
+        ld_46.chanceToHit = 0;
+        ld_46.armor = 0;
+        ld_46.timeEarned = 0;
+        ld_46.blockProb = 0;
+        _mobLevelDataList.Add(ld_46);
+
+        var ld_47 = new MobLevelData();
+        ld_47.level = 47;
+        ld_47.attack = 3264;
+        ld_47.hp = 22908;
+        ld_47.gainExp = 3306;
+        ld_47.attackSpeedRate = 1f;
+        ld_47.moveSpeed = 2.3f;
+        ld_47.critProb = 0.01f;
+        ld_47.attackProb = 1f;
+        ld_47.rangeAttackProb = 0.0f;
+        ld_47.specialAttackProb = 0.0f;
+        ld_47.attackDelayRate = 1.6f;
+        ld_47.decisionInterval = 2f;
+        ld_47.chanceToHit = 0;
+        ld_47.armor = 0;
+        ld_47.timeEarned = 0;
+        ld_47.blockProb = 0;
+        _mobLevelDataList.Add(ld_47);
+
+        var ld_48 = new MobLevelData();
+        ld_48.level = 48;
+        ld_48.attack = 3329;
+        ld_48.hp = 25036;
+        ld_48.gainExp = 3372;
+        ld_48.attackSpeedRate = 1f;
+        ld_48.moveSpeed = 2.3f;
+        ld_48.critProb = 0.01f;
+        ld_48.attackProb = 1f;
+        ld_48.rangeAttackProb = 0.0f;
+        ld_48.specialAttackProb = 0.0f;
+        ld_48.attackDelayRate = 1.6f;
+        ld_48.decisionInterval = 2f;
+        ld_48.chanceToHit = 0;
+        ld_48.armor = 0;
+        ld_48.timeEarned = 0;
+        ld_48.blockProb = 0;
+        _mobLevelDataList.Add(ld_48);
+
+        var ld_49 = new MobLevelData();
+        ld_49.level = 49;
+        ld_49.attack = 3394;
+        ld_49.hp = 26362;
+        ld_49.gainExp = 3439;
+        ld_49.attackSpeedRate = 1f;
+        ld_49.moveSpeed = 2.3f;
+        ld_49.critProb = 0.01f;
+        ld_49.attackProb = 1f;
+        ld_49.rangeAttackProb = 0.0f;
+        ld_49.specialAttackProb = 0.0f;
+        ld_49.attackDelayRate = 1.6f;
+        ld_49.decisionInterval = 2f;
+        ld_49.chanceToHit = 0;
+        ld_49.armor = 0;
+        ld_49.timeEarned = 0;
+        ld_49.blockProb = 0;
+        _mobLevelDataList.Add(ld_49);
+
+        // From about level 50 on, each value is roughly 2% above the previous level. For example,
+        // attack 3463 × 1.02 ≈ 3532 at level 51, and gainExp 3507 × 1.02 ≈ 3577, stored as 3578.
+        // The results are rounded inconsistently, so recompute against the listed numbers rather
+        // than a formula.
+        var ld_50 = new MobLevelData();
+        ld_50.level = 50;
+        ld_50.attack = 3463;
+        ld_50.hp = 26890;
+        ld_50.gainExp = 3507;
+        ld_50.attackSpeedRate = 1f;
+        ld_50.moveSpeed = 2.3f;
+        ld_50.critProb = 0.01f;
+        ld_50.attackProb = 1f;
+        ld_50.rangeAttackProb = 0.0f;
+        ld_50.specialAttackProb = 0.0f;
+        ld_50.attackDelayRate = 1.6f;
+        ld_50.decisionInterval = 2f;
+        ld_50.chanceToHit = 0;
+        ld_50.armor = 0;
+        ld_50.timeEarned = 0;
+        ld_50.blockProb = 0;
+        _mobLevelDataList.Add(ld_50);
+
+        var ld_51 = new MobLevelData();
+        ld_51.level = 51;
+        ld_51.attack = 3532;
+        ld_51.hp = 27427;
+        ld_51.gainExp = 3578;
+        ld_51.attackSpeedRate = 1f;
+        ld_51.moveSpeed = 2.3f;
+        ld_51.critProb = 0.01f;
+        ld_51.attackProb = 1f;
+        ld_51.rangeAttackProb = 0.0f;
+        ld_51.specialAttackProb = 0.0f;
+        ld_51.attackDelayRate = 1.6f;
+        ld_51.decisionInterval = 2f;
+        ld_51.chanceToHit = 0;
+        ld_51.armor = 0;
+        ld_51.timeEarned = 0;
+        ld_51.blockProb = 0;
+        _mobLevelDataList.Add(ld_51);
+
+        var ld_52 = new MobLevelData();
+        ld_52.level = 52;
+        ld_52.attack = 3603;
+        ld_52.hp = 27976;
+        ld_52.gainExp = 3649;
+        ld_52.attackSpeedRate = 1f;
+        ld_52.moveSpeed = 2.3f;
+        ld_52.critProb = 0.01f;
+        ld_52.attackProb = 1f;
+        ld_52.rangeAttackProb = 0.0f;
+        ld_52.specialAttackProb = 0.0f;
+        ld_52.attackDelayRate = 1.6f;
+        ld_52.decisionInterval = 2f;
+        ld_52.chanceToHit = 0;
+        ld_52.armor = 0;
+        ld_52.timeEarned = 0;
+        ld_52.blockProb = 0;
+        _mobLevelDataList.Add(ld_52);
+
+        var ld_53 = new MobLevelData();
+        ld_53.level = 53;
+        ld_53.attack = 3675;
+        ld_53.hp = 28536;
+        ld_53.gainExp = 3722;
+        ld_53.attackSpeedRate = 1f;
+        ld_53.moveSpeed = 2.3f;
+        ld_53.critProb = 0.01f;
+        ld_53.attackProb = 1f;
+        ld_53.rangeAttackProb = 0.0f;
+        ld_53.specialAttackProb = 0.0f;
+        ld_53.attackDelayRate = 1.6f;
+        ld_53.decisionInterval = 2f;
+        ld_53.chanceToHit = 0;
+        ld_53.armor = 0;
+        ld_53.timeEarned = 0;
+        ld_53.blockProb = 0;
+        _mobLevelDataList.Add(ld_53);
+
+        var ld_54 = new MobLevelData();
+        ld_54.level = 54;
+        ld_54.attack = 3749;
+        ld_54.hp = 29106;
+        ld_54.gainExp = 3796;
+        ld_54.attackSpeedRate = 1f;
+        ld_54.moveSpeed = 2.3f;
+        ld_54.critProb = 0.01f;
+        ld_54.attackProb = 1f;
+        ld_54.rangeAttackProb = 0.0f;
+        ld_54.specialAttackProb = 0.0f;
+        ld_54.attackDelayRate = 1.6f;
+        ld_54.decisionInterval = 2f;
+        ld_54.chanceToHit = 0;
+        ld_54.armor = 0;
+        ld_54.timeEarned = 0;
+        ld_54.blockProb = 0;
+        _mobLevelDataList.Add(ld_54);
+
+        var ld_55 = new MobLevelData();
+        ld_55.level = 55;
+        ld_55.attack = 3823;
+        ld_55.hp = 29688;
+        ld_55.gainExp = 3872;
+        ld_55.attackSpeedRate = 1f;
+        ld_55.moveSpeed = 2.3f;
+        ld_55.critProb = 0.01f;
+        ld_55.attackProb = 1f;
+        ld_55.rangeAttackProb = 0.0f;
+        ld_55.specialAttackProb = 0.0f;
+        ld_55.attackDelayRate = 1.6f;
+        ld_55.decisionInterval = 2f;
+        ld_55.chanceToHit = 0;
+        ld_55.armor = 0;
+        ld_55.timeEarned = 0;
+        ld_55.blockProb = 0;
+        _mobLevelDataList.Add(ld_55);
+
+        var ld_56 = new MobLevelData();
+        ld_56.level = 56;
+        ld_56.attack = 3900;
+        ld_56.hp = 30282;
+        ld_56.gainExp = 3950;
+        ld_56.attackSpeedRate = 1f;
+        ld_56.moveSpeed = 2.3f;
+        ld_56.critProb = 0.01f;
+        ld_56.attackProb = 1f;
+        ld_56.rangeAttackProb = 0.0f;
+        ld_56.specialAttackProb = 0.0f;
+        ld_56.attackDelayRate = 1.6f;
+        ld_56.decisionInterval = 2f;
+        ld_56.chanceToHit = 0;
+        ld_56.armor = 0;
+        ld_56.timeEarned = 0;
+        ld_56.blockProb = 0;
+        _mobLevelDataList.Add(ld_56);
+
+        var ld_57 = new MobLevelData();
+        ld_57.level = 57;
+        ld_57.attack = 3978;
+        ld_57.hp = 30888;
+        ld_57.gainExp = 4028;
+        ld_57.attackSpeedRate = 1f;
+        ld_57.moveSpeed = 2.3f;
+        ld_57.critProb = 0.01f;
+        ld_57.attackProb = 1f;
+        ld_57.rangeAttackProb = 0.0f;
+        ld_57.specialAttackProb = 0.0f;
+        ld_57.attackDelayRate = 1.6f;
+        ld_57.decisionInterval = 2f;
+        ld_57.chanceToHit = 0;
+        ld_57.armor = 0;
+        ld_57.timeEarned = 0;
+        ld_57.blockProb = 0;
+        _mobLevelDataList.Add(ld_57);
+
+        var ld_58 = new MobLevelData();
+        ld_58.level = 58;
+        ld_58.attack = 4058;
+        ld_58.hp = 31506;
+        ld_58.gainExp = 4110;
+        ld_58.attackSpeedRate = 1f;
+        ld_58.moveSpeed = 2.3f;
+        ld_58.critProb = 0.01f;
+        ld_58.attackProb = 1f;
+        ld_58.rangeAttackProb = 0.0f;
+        ld_58.specialAttackProb = 0.0f;
+        ld_58.attackDelayRate = 1.6f;
+        ld_58.decisionInterval = 2f;
+        ld_58.chanceToHit = 0;
+        ld_58.armor = 0;
+        ld_58.timeEarned = 0;
+        ld_58.blockProb = 0;
+        _mobLevelDataList.Add(ld_58);
+
+        var ld_59 = new MobLevelData();
+        ld_59.level = 59;
+        ld_59.attack = 4139;
+        ld_59.hp = 32136;
+        ld_59.gainExp = 4191;
+        ld_59.attackSpeedRate = 1f;
+        ld_59.moveSpeed = 2.3f;
+        ld_59.critProb = 0.01f;
+        ld_59.attackProb = 1f;
+        ld_59.rangeAttackProb = 0.0f;
+        ld_59.specialAttackProb = 0.0f;
+        ld_59.attackDelayRate = 1.6f;
+        ld_59.decisionInterval = 2f;
+        ld_59.chanceToHit = 0;
+        ld_59.armor = 0;
+        ld_59.timeEarned = 0;
+        ld_59.blockProb = 0;
+        _mobLevelDataList.Add(ld_59);
+
+        // Level 60 is the last entry, so the stored array has exactly 60 elements.
+        var ld_60 = new MobLevelData();
+        ld_60.level = 60;
+        ld_60.attack = 4221;
+        ld_60.hp = 32778;
+        ld_60.gainExp = 4275;
+        ld_60.attackSpeedRate = 1f;
+        ld_60.moveSpeed = 2.3f;
+        ld_60.critProb = 0.01f;
+        ld_60.attackProb = 1f;
+        ld_60.rangeAttackProb = 0.0f;
+        ld_60.specialAttackProb = 0.0f;
+        ld_60.attackDelayRate = 1.6f;
+        ld_60.decisionInterval = 2f;
+        ld_60.chanceToHit = 0;
+        ld_60.armor = 0;
+        ld_60.timeEarned = 0;
+        ld_60.blockProb = 0;
+        _mobLevelDataList.Add(ld_60);
+
+        // ToArray copies the list into a new array, so the next method that clears and refills the
+        // shared list does not change what is stored here. Storing the list itself instead would
+        // let a later enemy's data overwrite this one.
+        _table.Add(101, _mobLevelDataList.ToArray());
+    }
+}
