@@ -1,6 +1,4 @@
 using UnityEngine;
-using AbilityLogic;
-using MonoUtility;
 
 public partial class TorchMobLevelTable : MonoBehaviour
 {

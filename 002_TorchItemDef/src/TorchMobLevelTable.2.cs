@@ -1,7 +1,6 @@
 using UnityEngine;
 
 
-using AlraToDev;
 
 public partial class TorchMobLevelTable : MonoBehaviour
 {

@@ -146,7 +146,11 @@ namespace obritia.Login
       E_UNKNOWN = 8,
       E_CHINA_ANDROID = 9,
       E_FULL = 10,
-      E_ACCOUNT_REGISTERED_DEVICE = 11
+      E_ACCOUNT_REGISTERED_DEVICE = 11,
+      /// <summary>
+      /// Never sent by the server: the client sets it when it cannot reach the server.
+      /// </summary>
+      SERVER_UNREACHABLE = 12
     }
   
   }

@@ -1,0 +1,47 @@
+using UnityEngine;
+
+namespace Player
+{
+	/// <summary>
+	/// The scenes and prefabs that the Unity editor would hold, built in code as the editor would:
+	/// objects, components and their public fields. Art is a blank placeholder.
+	/// </summary>
+	public static partial class Scenes
+	{
+		public static GameObject Obj(string name, Transform parent = null, bool active = true)
+		{
+			GameObject go = new GameObject(name);
+			go.transform.parent = parent;
+			go.active = active;
+			return go;
+		}
+
+		public static T Add<T>(string name, Transform parent = null, bool active = true) where T : Component
+		{
+			return Obj(name, parent, active).AddComponent<T>();
+		}
+
+		public static UIButton Button(string name, Transform parent, string method = null, MonoBehaviour target = null)
+		{
+			UIButton btn = Add<UIButton>(name, parent);
+			btn.methodToInvoke = method ?? "";
+			btn.scriptWithMethodToInvoke = target;
+			return btn;
+		}
+
+		public static Material Mat(string name) { return new Material { name = name }; }
+
+		[Scene("JawDropper_Menu")]
+		static void MenuScene()
+		{
+			Add<Camera>("Main Camera");
+			Add<TorchMobLevelTable>("TorchMobLevelTable");
+		}
+
+		[Scene(Host.FirstScene)]
+		static void ConfigScene()
+		{
+			Add<ConfigSceneHandler>("ConfigSceneHandler");
+		}
+	}
+}
