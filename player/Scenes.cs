@@ -31,13 +31,6 @@ namespace Player
 
 		public static Material Mat(string name) { return new Material { name = name }; }
 
-		[Scene("JawDropper_Menu")]
-		static void MenuScene()
-		{
-			Add<Camera>("Main Camera");
-			Add<TorchMobLevelTable>("TorchMobLevelTable");
-		}
-
 		[Scene(Host.FirstScene)]
 		static void ConfigScene()
 		{

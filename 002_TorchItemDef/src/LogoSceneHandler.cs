@@ -244,6 +244,10 @@ public class LogoSceneHandler : MonoBehaviour
 			yield return new WaitForSeconds(0.1f);				
 		}
 
+		yield return StartCoroutine(Process_GetAssetList(10));
+		yield return StartCoroutine(Process_DownloadAssets());
+		showDownloadDialog(DownloadStatus.End);
+
 		// With no local save file the server is asked whether progress exists for this device;
 		// with a local save the title screen is ready at once.
 		if( false == PridaRix.JDGameData.SaveFileExists() )
@@ -465,10 +469,10 @@ public class LogoSceneHandler : MonoBehaviour
 			// timeout and a server error respectively.
 			switch(ans.errorCode)
 			{
-			case obritia.Login.CheckDeviceLoginAns.Error.NO_ERROR:
+			case obritia.Login.CheckDeviceLoginAns.Error.E_SAVEDATA_EXIST:
 				TorchLogger.Log("[Login] savedata exist in server -> device login");				
 				break;
-			case obritia.Login.CheckDeviceLoginAns.Error.SAVEDATA_NOT_EXIST:
+			case obritia.Login.CheckDeviceLoginAns.Error.E_SAVEDATA_NOT_EXIST:
 				TorchLogger.Log("[Login] savedata not exist in server -> id-based login");
 				_btnLogin.gameObject.SetActiveRecursively(true);
 				PridaRix.JDGameData.SetAccountBased( true );

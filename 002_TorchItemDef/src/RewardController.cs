@@ -33,10 +33,10 @@ public class RewardController : MonoBehaviour
 		// The previous icon is destroyed so repeated calls do not stack icons.
 		if (null != _imgUnit)
 			Destroy(_imgUnit.gameObject);
+		_imgUnit = null;
 		
 		_itemData = JDItemTable.GetItemData( (TorchItemDef.ItemType)itemType );		
-		// If the item type is unknown, _imgUnit is left unset, and refreshUI would then use a
-		// destroyed or null icon.
+		// If the item type is unknown, no icon is made and only the count shows.
 		if (null != _itemData)
 		{
 			GameObject itemIconObj = InvenMenuController.CreateItemIconObject(_itemData, 0.4f);
@@ -91,6 +91,9 @@ public class RewardController : MonoBehaviour
 	{
 		if (!gameObject.active)
 			gameObject.SetActiveRecursively( true );
+			
+		if (null == _imgUnit)
+			return;
 			
 		if (_alignCenter) // 재화 표시 위치 조정
 		{

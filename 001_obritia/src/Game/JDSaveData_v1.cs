@@ -65,6 +65,18 @@ namespace obritia.Game
       get { return _statistics; }
       set { _statistics = value; }
     }
+    /// <summary>
+    /// True when the progress belongs to a publisher account rather than to this device (the
+    /// server knew no save for the device).
+    /// </summary>
+    private bool _accountBased = false;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(false)]
+    public bool accountBased
+    {
+      get { return _accountBased; }
+      set { _accountBased = value; }
+    }
   
     /// <summary>
     /// One character. classType uses the numbers of TorchItemDef.CharClass. stage is the highest
