@@ -48,6 +48,7 @@ namespace Player
 			StageMenu(menus._menus[1]);
 			SkillMenu(menus._menus[3]);
 			SettingsMenu(menus._menus[5]);
+			IapManagers(managers);
 
 			GoldGemBPController wallet = Add<GoldGemBPController>("GoldGemBP", uiRoot);
 			wallet._textGold = Add<SpriteText>("text_gold", wallet.transform);

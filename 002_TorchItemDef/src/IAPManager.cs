@@ -8,7 +8,6 @@ using System.IO;
 using System.Security.Cryptography;
 
 using obritia;
-using obritia.Analytics;
 using obritia.Game;
 using obritia.Shop;
 
@@ -212,12 +211,9 @@ public class IAPManager : MonoBehaviour
 
     public void ClearTransaction()
     {
-        _tr._state        = Transaction.State.TR_NONE;
-        _tr._orderId      = string.Empty;
-        _tr._productId    = string.Empty;
-        _tr._signature    = string.Empty;
-        _tr._developerPayload = string.Empty;
-        _tr._originalJson = string.Empty;
+        // A new object, not a blanked one: a resumed purchase's _tr is the saved list entry itself,
+        // which must keep its ids when the purchase stays unfinished.
+        _tr = new Transaction();
     }
 
     public void PurchaseProduct(string productId, string trid)
@@ -268,7 +264,7 @@ public class IAPManager : MonoBehaviour
         else
         {
             // Verification Completed
-            TorchLogger.Log(string.Format("[IAP_LOG] success = {0}, gold = {1}, gem = {2}", success, addGem, addGold));
+            TorchLogger.Log(string.Format("[IAP_LOG] success = {0}, gold = {1}, gem = {2}", success, addGold, addGem));
             if(success)
             {
                 // 재화 지급 Sample

@@ -2,7 +2,6 @@ using System.Collections;
 using UnityEngine;
 using PridaRix;
 using obritia.Game;
-using obritia.Log;
 
 //! 메인메뉴 컨트롤러. MainMenu.prefab에 붙어 사용
 public class MainMenuController : MonoBehaviour 

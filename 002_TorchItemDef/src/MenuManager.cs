@@ -1,3 +1,5 @@
+using System.Collections;
+using System.Collections.Generic;
 using UnityEngine;
 using PridaRix;
 
@@ -62,7 +64,7 @@ public class MenuManager : MonoBehaviour
 
 		if( !show )
 		{
-			target.SetActiveRecursively( false );
+			hideMenu( target );
 			if( _curMenu == menuName )
 				_curMenu = string.Empty;
 			return;
@@ -71,14 +73,45 @@ public class MenuManager : MonoBehaviour
 		foreach( GameObject menu in _menus )
 		{
 			if( menu != target && menu.active )
-				menu.SetActiveRecursively( false );
+				hideMenu( menu );
 		}
 
 		_curMenu = menuName;
-		target.SetActiveRecursively( true );
+		if( !target.active )
+			showMenu( target );
+
+		// The title kept the back key for itself; in the menus it goes to the top-most dialog again.
+		UIManager.instance.EnableTopMostControl( true );
 
 		if( null != GoldGemBPController.Instance )
 			GoldGemBPController.Instance.UpdateUI();
+	}
+
+	/// <summary>
+	/// The menu's controllers are disabled first, so their OnDisable runs while the menu is still
+	/// active (the settings save there), then the menu is deactivated.
+	/// </summary>
+	private static void hideMenu( GameObject menu )
+	{
+		foreach( MonoBehaviour controller in menu.GetComponents<MonoBehaviour>() )
+			controller.enabled = false;
+		menu.SetActiveRecursively( false );
+	}
+
+	/// <summary>Activated with its controllers disabled, then enabled: OnEnable runs once, with every control active.</summary>
+	private static void showMenu( GameObject menu )
+	{
+		foreach( MonoBehaviour controller in menu.GetComponents<MonoBehaviour>() )
+			controller.enabled = false;
+		menu.SetActiveRecursively( true );
+		foreach( MonoBehaviour controller in menu.GetComponents<MonoBehaviour>() )
+			controller.enabled = true;
+	}
+
+	/// <summary>The back button of a menu: back to the main menu.</summary>
+	void OnBtnBack()
+	{
+		ChangeMenu( "main", true );
 	}
 
 	public bool IsInMainMenu()
@@ -103,10 +136,12 @@ public class MenuManager : MonoBehaviour
 
 	/// <summary>
 	/// Stands the local character at its main-menu place and shows it. The menus pass null for the
-	/// local character itself, which ObjectManager will provide; until then null does nothing.
+	/// local character itself (ObjectManager's); with no character there is nothing to place.
 	/// </summary>
 	public static void PositionLocalPC_MainMenu( Transform pc )
 	{
+		if( null == pc )
+			pc = ObjectManager.Instance.GetLocalPC();
 		if( null == pc || null == Instance )
 			return;
 
@@ -119,6 +154,8 @@ public class MenuManager : MonoBehaviour
 	/// <summary>Hides the local character (null as in PositionLocalPC_MainMenu).</summary>
 	public void HideLocalPC( Transform pc )
 	{
+		if( null == pc )
+			pc = ObjectManager.Instance.GetLocalPC();
 		if( null != pc )
 			pc.gameObject.SetActiveRecursively( false );
 	}
@@ -152,6 +189,60 @@ public class MenuManager : MonoBehaviour
 	public void RequestCPIReward()
 	{
 		TorchLogger.Log( "[MenuManager] CPI rewards come with the gift check" );
+	}
+
+	/// <summary>
+	/// Shows the gifts of ShopClient's last gift notice one at a time, a gift dialog each, the next
+	/// when one has ended; a claimed gift leaves the list.
+	/// </summary>
+	public void ShowGiftList()
+	{
+		StopCoroutine( "Process_ShowGiftList" );
+		StartCoroutine( "Process_ShowGiftList" );
+	}
+
+	private IEnumerator Process_ShowGiftList()
+	{
+		List<obritia.Shop.OpGiftNoti.GiftInfo> gifts = ShopClient.Instance._lastGifts;
+		if( null == gifts )
+			yield break;
+
+		foreach( obritia.Shop.OpGiftNoti.GiftInfo gift in gifts.ToArray() )
+		{
+			GameObject go = Instantiate( Resources.Load( "Dialog_OpGiftNotice" ) ) as GameObject;
+			go.transform.parent = UIManager.instance.uiCameras[0].camera.transform;
+			go.transform.localRotation = Quaternion.identity;
+			go.transform.localPosition = Vector3.forward * 1.5f;
+
+			OpGiftNoticeDialog dialog = go.GetComponent<OpGiftNoticeDialog>();
+			dialog.Show( true, gift );
+			while( !dialog.IsEnded() )
+				yield return null;
+
+			if( OpGiftNoticeDialog.Status.STATUS_DONE == dialog.GetStatus() )
+				gifts.Remove( gift );
+			Destroy( go );
+		}
+	}
+
+	/// <summary>
+	/// Leaves the menus for the chosen stage's scene, which starts with what JDConfig holds; the
+	/// save is written first.
+	/// </summary>
+	public void EnterGameScene( bool isNetworkPlay )
+	{
+		JDConfig.Instance._isNetworkPlay = isNetworkPlay;
+		TorchSceneLevelTable.StageContext stage = TorchSceneLevelTable.Instance.GetStageContext( (int)JDConfig.Instance._stageNo );
+		if( null == stage )
+		{
+			TorchLogger.LogError( "[MenuManager] no scene for stage " + JDConfig.Instance._stageNo );
+			return;
+		}
+
+		JDGameData.Flush();
+		TorchLogger.Log( string.Format( "[MenuManager] enter {0}: stage {1}, level {2}, {3}", stage._sceneName,
+			JDConfig.Instance._stageNo, JDConfig.Instance._levelIndex, JDConfig.Instance._roomType ) );
+		Application.LoadLevelAsync( stage._sceneName );
 	}
 
 	public void ShowExitConfirmDialog()

@@ -150,6 +150,12 @@ public class ShopClient : MonoBehaviour
 		MenuManager.Instance._eventTower		= noti.eventTower;
 		MenuManager.Instance._eventDeathMatch	= noti.eventDeathMatch;
 		MenuManager.Instance._eventBossRaid		= noti.eventBossRaid;
+
+		if (_giftRequested)
+		{
+			_giftRequested = false;
+			MenuManager.Instance.ShowGiftList();
+		}
 	}
 
 	private void Update()
@@ -158,6 +164,8 @@ public class ShopClient : MonoBehaviour
 		{
 			if (message is OpGiftNoti)
 				OnOpGiftNoti((OpGiftNoti)message);
+			else if (message is PurchaseVerificationAns && null != IAPManager.Instance)
+				IAPManager.Instance.SetVerificationResult((PurchaseVerificationAns)message);
 			else
 				TorchLogger.LogWarning("[ShopClient] unexpected " + message.GetType().Name);
 		});

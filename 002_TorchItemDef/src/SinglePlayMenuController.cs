@@ -263,7 +263,7 @@ public class SinglePlayMenuController : MonoBehaviour {
 	
 	private void OnBtnSelectNormalMode()
 	{
-		JDConfig.Instance._roomType = RoomType.STAGE;
+		JDConfig.Instance._roomType = RoomType.Normal;
 		ChangeDescription();
 	}
 	
@@ -292,7 +292,7 @@ public class SinglePlayMenuController : MonoBehaviour {
 	
 	private void StartScene()
 	{
-		if( JDConfig.Instance._roomType == RoomType.STAGE ) {
+		if( JDConfig.Instance._roomType == RoomType.Normal ) {
 			// Play counters are updated and marked dirty before the scene changes.
 			JDGameData.GetStatistics().normalStageStartCount++;
 		} else {

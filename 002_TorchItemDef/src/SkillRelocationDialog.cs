@@ -1,7 +1,6 @@
 using UnityEngine;
 using PridaRix;
 using obritia.Game;
-using obritia.Dashboard;
 
 public class SkillRelocationDialog : MonoBehaviour
 {

@@ -123,6 +123,14 @@ namespace UnityEngine
 			return null;
 		}
 
+		public T[] GetComponents<T>() where T : class
+		{
+			List<T> found = new List<T>();
+			foreach (Component c in _components)
+				if (c is T t && !c._destroyed) found.Add(t);
+			return found.ToArray();
+		}
+
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 
 		public Component AddComponent(Type type)

@@ -14,6 +14,7 @@ namespace UnityEngine
 		public Vector2(float x, float y) { this.x = x; this.y = y; }
 		public float sqrMagnitude { get { return x * x + y * y; } }
 		public static Vector2 zero { get { return new Vector2(0, 0); } }
+		public static Vector2 operator *(float d, Vector2 a) { return new Vector2(a.x * d, a.y * d); }
 		public override string ToString() { return "(" + x + ", " + y + ")"; }
 	}
 
@@ -113,6 +114,14 @@ namespace UnityEngine
 		public static float realtimeSinceStartup { get { return time; } }
 	}
 
+	/// <summary>The quality level the game chose (0 lowest); nothing is drawn, so it is only kept.</summary>
+	public static class QualitySettings
+	{
+		private static int _level;
+		public static int GetQualityLevel() { return _level; }
+		public static void SetQualityLevel(int index) { _level = index; }
+	}
+
 	public sealed class WaitForSeconds : YieldInstruction
 	{
 		internal readonly float seconds;
@@ -185,6 +194,8 @@ namespace UnityEngine
 			string file = Path.Combine(AppContext.BaseDirectory, "Resources", path + ".txt");
 			return File.Exists(file) ? new TextAsset(File.ReadAllText(file)) { name = path } : null;
 		}
+
+		public static T Load<T>(string path) where T : Object { return Load(path) as T; }
 	}
 
 	public class TextAsset : Object
