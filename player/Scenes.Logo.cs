@@ -18,9 +18,9 @@ namespace Player
 
 			LogoSceneHandler logo = Add<LogoSceneHandler>("LogoScene");
 			Transform root = logo.transform;
-			logo._publisherLogo = Logo("logo_publisher", root, "[publisher logo]");
-			logo._booleanLogo = Logo("logo_studio", root, "[studio logo]");
-			logo._gameLogo = Logo("logo_game", root, "[title logo]");
+			logo._publisherLogo = Label(Add<UIButton>("logo_publisher", root), "[publisher logo]");
+			logo._booleanLogo = Label(Add<UIButton>("logo_studio", root), "[studio logo]");
+			logo._gameLogo = Label(Add<UIButton>("logo_game", root), "[title logo]");
 			logo._langBI = Add<UIButton>("title_bi", logo._gameLogo.transform);
 			logo._btnPrivacyPolicy = Button("btn_privacy", root, "OnBtnPrivacy", logo);
 			logo._btnPrivacyPolicy.Text = "Privacy Policy";
@@ -42,24 +42,21 @@ namespace Player
 			logo._btnLogin.Text = "Ralratia Login";
 		}
 
-		static UIButton Logo(string name, Transform parent, string text)
-		{
-			UIButton logo = Add<UIButton>(name, parent);
-			logo.Text = text;
-			return logo;
-		}
-
 		[Prefab("Dialog_RalratiaLive")]
 		static GameObject RalratiaLiveDialogPrefab()
 		{
-			RalratiaLiveDialog dlg = Add<RalratiaLiveDialog>("Dialog_RalratiaLive", null, false);
-			Add<SpriteText>("text_title", dlg.transform).Text = "Ralratia Live: sign in";
+			return LiveDialog("Dialog_RalratiaLive", "Ralratia Live: sign in");
+		}
+
+		/// <summary>The publisher's sign-in dialog, under the name and title it is opened with.</summary>
+		static GameObject LiveDialog(string name, string title)
+		{
+			RalratiaLiveDialog dlg = Add<RalratiaLiveDialog>(name, null, false);
+			Add<SpriteText>("text_title", dlg.transform).Text = title;
 			dlg._textId = Add<UITextField>("txt_id", dlg.transform);
 			dlg._textPassword = Add<UITextField>("txt_password", dlg.transform);
-			dlg._btnSignIn = Button("btn_sign_in", dlg.transform, "OnBtnSignIn", dlg);
-			dlg._btnSignIn.Text = "Sign in";
-			dlg._btnClose = Button("btn_close", dlg.transform, "OnBtnClose", dlg);
-			dlg._btnClose.Text = "Close";
+			dlg._btnSignIn = Label(Button("btn_sign_in", dlg.transform, "OnBtnSignIn", dlg), "Sign in");
+			dlg._btnClose = Label(Button("btn_close", dlg.transform, "OnBtnClose", dlg), "Close");
 			return dlg.gameObject;
 		}
 	}

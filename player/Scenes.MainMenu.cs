@@ -45,12 +45,6 @@ namespace Player
 			return btn;
 		}
 
-		static UIButton Label(UIButton btn, string text)
-		{
-			btn.Text = text;
-			return btn;
-		}
-
 		static partial void SettingsMenu(GameObject menu)
 		{
 			SettingsMenuController settings = menu.AddComponent<SettingsMenuController>();
@@ -130,13 +124,7 @@ namespace Player
 		[Prefab("Dialog_RalratiaLiveMoveData")]
 		static GameObject RalratiaLiveMoveDataPrefab()
 		{
-			RalratiaLiveDialog dlg = Add<RalratiaLiveDialog>("Dialog_RalratiaLiveMoveData", null, false);
-			Add<SpriteText>("text_title", dlg.transform).Text = "Ralratia Live: keep your progress on an account";
-			dlg._textId = Add<UITextField>("txt_id", dlg.transform);
-			dlg._textPassword = Add<UITextField>("txt_password", dlg.transform);
-			dlg._btnSignIn = Label(Button("btn_sign_in", dlg.transform, "OnBtnSignIn", dlg), "Sign in");
-			dlg._btnClose = Label(Button("btn_close", dlg.transform, "OnBtnClose", dlg), "Close");
-			return dlg.gameObject;
+			return LiveDialog("Dialog_RalratiaLiveMoveData", "Ralratia Live: keep your progress on an account");
 		}
 
 		[Prefab("Dialog_Support")]

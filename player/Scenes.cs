@@ -29,6 +29,12 @@ namespace Player
 			return btn;
 		}
 
+		public static UIButton Label(UIButton btn, string text)
+		{
+			btn.Text = text;
+			return btn;
+		}
+
 		public static Material Mat(string name) { return new Material { name = name }; }
 
 		[Scene(Host.FirstScene)]

@@ -5,19 +5,14 @@ using Player;
 using PridaRix;
 using UnityEngine;
 using Xunit;
+using static TestHost;
 
 public class IapTests
 {
 	const string Modal = "UIManager/UICamera/Dialog_Modal(Clone)";
 	const string Bonus = "UIManager/UICamera/Dialog_IAPBonus(Clone)";
 
-	static string S(string key) { return TorchStringTable.Instance.GetString(key); }
 
-	static string Text(string path)
-	{
-		GameObject go = Host.Find(path);
-		return go == null ? null : Host.TextOf(go);
-	}
 
 	/// <summary>The test plays the store's side of a paid purchase; the billing stand-in never does.</summary>
 	static void StorePaid(string productId, string orderId)

@@ -7,6 +7,7 @@ using PridaRix;
 using Servers;
 using UnityEngine;
 using Xunit;
+using static TestHost;
 
 /// <summary>The server stand-in in-process on loopback, the login server where the client looks for it, on a copy of its data folder.</summary>
 sealed class TestServers : IDisposable
@@ -45,18 +46,7 @@ public class LogoLoginTests
 	const string Modal = "UIManager/UICamera/Dialog_Modal(Clone)";
 	const string LiveDialog = "UIManager/UICamera/Dialog_RalratiaLive(Clone)";
 
-	/// <summary>Frames until done, a little real time each so that the servers' answers arrive.</summary>
-	static void WaitFor(Func<bool> done, float maxSeconds = 40)
-	{
-		for (float t = 0; !done(); t += Host.FrameTime)
-		{
-			Assert.True(t < maxSeconds, "timed out");
-			Host.Wait(Host.FrameTime);
-			Thread.Sleep(1);
-		}
-	}
 
-	static string S(string key) { return TorchStringTable.Instance.GetString(key); }
 
 	static string MessageOf(string dialog)
 	{
@@ -64,15 +54,7 @@ public class LogoLoginTests
 		return text == null ? null : Host.TextOf(text);
 	}
 
-	static bool TitleReady() { return Host.Find("logo_game")?.GetComponent<UIButton>().methodToInvoke == "OnStartGame"; }
 
-	/// <summary>From the start to the title, saying yes to the download when asked.</summary>
-	static void ToTitle()
-	{
-		WaitFor(() => TitleReady() || Host.Find(Download + "/btn_ok") != null);
-		if (!TitleReady()) Host.Tap(Download + "/btn_ok");
-		WaitFor(TitleReady);
-	}
 
 	[Fact]
 	public void LogosComeOneAfterTheOtherThenTheTitleForTheLanguageWhileTheStartSceneLoads()

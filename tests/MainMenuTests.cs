@@ -6,6 +6,7 @@ using Player;
 using PridaRix;
 using UnityEngine;
 using Xunit;
+using static TestHost;
 
 /// <summary>Jobs 7 to 10: the main menu, the gift box, the settings and the support dialog, after the login.</summary>
 public class MainMenuTests
@@ -17,13 +18,7 @@ public class MainMenuTests
 	const string Gift = UI + "Dialog_OpGiftNotice(Clone)/";
 	const string Support = UI + "Dialog_Support(Clone)/";
 
-	static string S(string key, bool removeColorTag = false) { return TorchStringTable.Instance.GetString(key, removeColorTag); }
 
-	static string Text(string path)
-	{
-		GameObject go = Host.Find(path);
-		return go == null ? null : Host.TextOf(go);
-	}
 
 	/// <summary>Closes the message box on screen, checking its message.</summary>
 	static void CloseModal(string messageKey)

@@ -2,19 +2,14 @@ using Player;
 using PridaRix;
 using UnityEngine;
 using Xunit;
+using static TestHost;
 
 public class RankingRewardTests
 {
 	const string Dialog = "UIManager/UICamera/RankingRewardDialog(Clone)";
 	const string Modal = "UIManager/UICamera/Dialog_Modal(Clone)";
 
-	static string S(string key) { return TorchStringTable.Instance.GetString(key); }
 
-	static string Text(string path)
-	{
-		GameObject go = Host.Find(path);
-		return go == null ? null : Host.TextOf(go);
-	}
 
 	/// <summary>Taps the claim and waits for the next message box.</summary>
 	static void Claim()

@@ -6,6 +6,7 @@ using Player;
 using PridaRix;
 using UnityEngine;
 using Xunit;
+using static TestHost;
 
 /// <summary>Jobs 11 and 12: the single play stage menu and the skill relocation dialog.</summary>
 public class StageSkillTests
@@ -16,13 +17,7 @@ public class StageSkillTests
 	const string Skill = UI + "skill/";
 	const string Notice = UI + "Dialog_Notice(Clone)/";
 
-	static string S(string key) { return TorchStringTable.Instance.GetString(key); }
 
-	static string Text(string path)
-	{
-		GameObject go = Host.Find(path);
-		return go == null ? null : Host.TextOf(go);
-	}
 
 	static UIButton Btn(string path) { return Host.Find(path).GetComponent<UIButton>(); }
 

@@ -31,6 +31,26 @@ static class TestHost
 		}
 	}
 
+	public static string S(string key, bool removeColorTag = false) { return TorchStringTable.Instance.GetString(key, removeColorTag); }
+
+	/// <summary>The text of the active object at that path, or null when there is none.</summary>
+	public static string Text(string path)
+	{
+		GameObject go = Host.Find(path);
+		return go == null ? null : Host.TextOf(go);
+	}
+
+	public static bool TitleReady() { return Host.Find("logo_game")?.GetComponent<UIButton>().methodToInvoke == "OnStartGame"; }
+
+	/// <summary>From the start to the title, saying yes to the asset download when asked.</summary>
+	public static void ToTitle()
+	{
+		const string download = "UIManager/UICamera/Dialog_Download(Clone)/btn_ok";
+		WaitFor(() => TitleReady() || Host.Find(download) != null);
+		if (!TitleReady()) Host.Tap(download);
+		WaitFor(TitleReady);
+	}
+
 	/// <summary>
 	/// A new install (or one holding the save) from the start to the main menu, logged in to both servers (which must run):
 	/// yes to the asset download, then a touch on the title. Returns the data folder.
@@ -38,11 +58,7 @@ static class TestHost
 	public static string LogIn(JDSaveData_v1 save = null)
 	{
 		string dir = Start(true, save);
-		const string download = "UIManager/UICamera/Dialog_Download(Clone)/btn_ok";
-		Func<bool> titleReady = () => Host.Find("logo_game")?.GetComponent<UIButton>().methodToInvoke == "OnStartGame";
-		WaitFor(() => titleReady() || Host.Find(download) != null);
-		if (!titleReady()) Host.Tap(download);
-		WaitFor(titleReady);
+		ToTitle();
 		Host.Tap("logo_game");
 		WaitFor(() => MenuManager.Instance.IsInMainMenu() && ShopClient.Instance.IsLogined());
 		return dir;
