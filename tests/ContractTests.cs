@@ -109,7 +109,7 @@ public class ContractTests
 
 		// Save data: what the game scripts read survives; an unranked mode reads back NONE.
 		JDSaveData_v1 save = new JDSaveData_v1 { selCharIndex = 0, gold = 1000, gem = 20, bp = 3 };
-		JDSaveData_v1.PerCharData ch = new JDSaveData_v1.PerCharData { classType = 2, charName = "c", level = 7, stage = 4, maxInvenSize = 50 };
+		JDSaveData_v1.PerCharData ch = new JDSaveData_v1.PerCharData { classType = 2, stage = 4, maxInvenSize = 50 };
 		ch.items.Add(new JDSaveData_v1.PerItemInfo { itemType = 100, stackCount = 3, iid = 1UL << 40 });
 		ch.skills.Add(new JDSaveData_v1.PerSkillInfo { skillIndex = 5, skillLevel = 2, equiped = true });
 		ch.stages.Add(new JDSaveData_v1.PerStageInfo { stageNo = 3, normalRank = JDSaveData_v1.PerStageInfo.Rank.CLEAR });
@@ -122,7 +122,7 @@ public class ContractTests
 		Assert.Equal((1000u, 20u, 3u), (loaded.gold, loaded.gem, loaded.bp));
 		Assert.Equal((4u, 1u), (loaded.statistics.normalStageStartCount, loaded.statistics.timeAttackStartCount));
 		JDSaveData_v1.PerCharData lc = Assert.Single(loaded.chars);
-		Assert.Equal((2u, "c", 7u, 4u, 50u), (lc.classType, lc.charName, lc.level, lc.stage, lc.maxInvenSize));
+		Assert.Equal((2u, 4u, 50u), (lc.classType, lc.stage, lc.maxInvenSize));
 		Assert.Equal((100u, 3u, 1UL << 40), (lc.items[0].itemType, lc.items[0].stackCount, lc.items[0].iid));
 		Assert.Equal((5u, 2u, true), (lc.skills[0].skillIndex, lc.skills[0].skillLevel, lc.skills[0].equiped));
 		Assert.Equal(JDSaveData_v1.PerStageInfo.Rank.CLEAR, lc.stages[0].normalRank);

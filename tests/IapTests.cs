@@ -9,10 +9,7 @@ using static TestHost;
 
 public class IapTests
 {
-	const string Modal = "UIManager/UICamera/Dialog_Modal(Clone)";
 	const string Bonus = "UIManager/UICamera/Dialog_IAPBonus(Clone)";
-
-
 
 	/// <summary>The test plays the store's side of a paid purchase; the billing stand-in never does.</summary>
 	static void StorePaid(string productId, string orderId)

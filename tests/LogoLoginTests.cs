@@ -9,52 +9,10 @@ using UnityEngine;
 using Xunit;
 using static TestHost;
 
-/// <summary>The server stand-in in-process on loopback, the login server where the client looks for it, on a copy of its data folder.</summary>
-sealed class TestServers : IDisposable
-{
-	public readonly string DataDir = Path.Combine(Path.GetTempPath(), "torch-servers-" + Path.GetRandomFileName());
-	private GameServers _servers;
-
-	public TestServers(bool start = true)
-	{
-		Directory.CreateDirectory(Path.Combine(DataDir, "assets"));
-		string source = Path.Combine(AppContext.BaseDirectory, "data");
-		foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
-			File.Copy(file, Path.Combine(DataDir, Path.GetRelativePath(source, file)));
-		if (start) Start();
-	}
-
-	/// <summary>Waits while another run holds the port.</summary>
-	public void Start()
-	{
-		if (_servers == null) _servers = new GameServers(Network.LOGIN_SERVER_PORT, 0, DataDir) { Log = line => {} };
-		for (int i = 0; ; i++)
-		{
-			try { _servers.Start(); return; }
-			catch (SocketException) when (i < 150) { Thread.Sleep(200); }
-		}
-	}
-
-	public void Stop() { _servers?.Stop(); }
-
-	public void Dispose() { Stop(); }
-}
-
 public class LogoLoginTests
 {
 	const string Download = "UIManager/UICamera/Dialog_Download(Clone)";
-	const string Modal = "UIManager/UICamera/Dialog_Modal(Clone)";
 	const string LiveDialog = "UIManager/UICamera/Dialog_RalratiaLive(Clone)";
-
-
-
-	static string MessageOf(string dialog)
-	{
-		GameObject text = Host.Find(dialog + "/text_message");
-		return text == null ? null : Host.TextOf(text);
-	}
-
-
 
 	[Fact]
 	public void LogosComeOneAfterTheOtherThenTheTitleForTheLanguageWhileTheStartSceneLoads()
@@ -119,7 +77,7 @@ public class LogoLoginTests
 			string listed = File.ReadAllText(file);
 			File.WriteAllText(file, "changed after the list was sent");
 			Host.Tap(Download + "/btn_ok");
-			WaitFor(() => MessageOf(Download) == S("download_asset_list_failed"));
+			WaitFor(() => Text(Download + "/text_message") == S("download_asset_list_failed"));
 			Assert.Equal(1, AssetBundleManager.Instance.getDownloadedAssetCount());
 
 			File.WriteAllText(file, listed);
@@ -136,10 +94,10 @@ public class LogoLoginTests
 		using (TestServers servers = new TestServers(false))
 		{
 			TestHost.Start();
-			WaitFor(() => MessageOf(Download) == S("check_asset_list_failed"));
+			WaitFor(() => Text(Download + "/text_message") == S("check_asset_list_failed"));
 			servers.Start();
 			Host.Tap(Download + "/btn_ok");
-			WaitFor(() => MessageOf(Download) == string.Format(S("download_confirm_a"), "0.0"));
+			WaitFor(() => Text(Download + "/text_message") == string.Format(S("download_confirm_a"), "0.0"));
 
 			Host.Tap(Download + "/btn_cancel");
 			WaitFor(() => Engine.QuitRequested);
@@ -180,7 +138,7 @@ public class LogoLoginTests
 			WaitFor(() => !Network.Instance.GetSocket().IsConnected());
 			Host.Tap(Download + "/btn_ok");
 			WaitFor(() => Host.Find(Modal) != null);
-			Assert.Equal(S("connect_fail") + " [-1]", MessageOf(Modal));
+			Assert.Equal(S("connect_fail") + " [-1]", Text(Modal + "/text_message"));
 
 			servers.Start();
 			Host.Tap(Modal + "/btn_ok");
@@ -213,7 +171,7 @@ public class LogoLoginTests
 			Host.Wait(2.1f);
 			Assert.True(RalratiaManager.Instance.IsShowPartialBanner());
 			Host.Back();
-			Assert.Equal(S("exit_confirm"), MessageOf(Modal));
+			Assert.Equal(S("exit_confirm"), Text(Modal + "/text_message"));
 			Host.Tap(Modal + "/btn_cancel");
 
 			Host.Tap("LogoScene/btn_privacy");
@@ -264,7 +222,7 @@ public class LogoLoginTests
 			servers.Stop();
 			Host.Tap("logo_game");
 			WaitFor(() => Host.Find(Modal) != null);
-			Assert.Equal(S("connect_fail"), MessageOf(Modal));
+			Assert.Equal(S("connect_fail"), Text(Modal + "/text_message"));
 			Assert.False(AccountManager.Instance.IsLoginCompleted());
 			Assert.Empty(Engine.Exceptions);
 		}

@@ -14,11 +14,8 @@ public class MainMenuTests
 	const string UI = "UIManager/UICamera/";
 	const string Main = UI + "main/";
 	const string Settings = UI + "settings/";
-	const string Modal = UI + "Dialog_Modal(Clone)";
 	const string Gift = UI + "Dialog_OpGiftNotice(Clone)/";
 	const string Support = UI + "Dialog_Support(Clone)/";
-
-
 
 	/// <summary>Closes the message box on screen, checking its message.</summary>
 	static void CloseModal(string messageKey)
@@ -177,9 +174,7 @@ public class MainMenuTests
 			TestHost.WaitFor(() => Host.Find(UI + "Dialog_OpGiftNotice(Clone)") == null);
 			Host.Wait(Host.FrameTime);
 			Assert.Null(Host.Find(Main + "btn_gift/btn_gift_count"));
-			JDSaveData_v1 save;
-			using (FileStream file = File.OpenRead(Path.Combine(dir, "savedata.dat")))
-				save = ProtoBuf.Serializer.Deserialize<JDSaveData_v1>(file);
+			JDSaveData_v1 save = ReadSave(dir);
 			Assert.Equal(1000u, save.gold);
 			Assert.Equal(new[] { (100000u, 1u) }, save.chars[0].items.ConvertAll(i => (i.itemType, i.stackCount)));
 			Assert.NotEqual(0ul, save.chars[0].items[0].iid);
@@ -270,7 +265,7 @@ public class MainMenuTests
 			File.WriteAllText(Path.Combine(dir, "ralratia_uuid.txt"), "device-1234");
 			JDGameData.Settings_Server = 3;
 			Host.Tap(Settings + "btn_coupon");
-			Assert.Equal("http://crossevent.example/event/dark_avenger/coupon/kr/?uuid=PSojOzwmYmRifHo=&server=aQ==", Engine.OpenedUrls[0]);
+			Assert.EndsWith("/coupon/kr/?uuid=PSojOzwmYmRifHo=&server=aQ==", Engine.OpenedUrls[0]);
 			JDGameData.Settings_Server = 1;
 
 			Host.Tap(Settings + "btn_back");

@@ -18,7 +18,7 @@ public class MobLevelTableTests
 	[Fact]
 	public void TablesAreBuiltAtAwakeAndLookedUpByMobIdAndLevel()
 	{
-		Host.Start(Path.Combine(Path.GetTempPath(), "mob-level-tests"), false);
+		TestHost.Start(false);
 		Engine.LoadScene("JawDropper_Menu");
 		TorchMobLevelTable table = Object.FindObjectOfType<TorchMobLevelTable>();
 

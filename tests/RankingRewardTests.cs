@@ -7,9 +7,6 @@ using static TestHost;
 public class RankingRewardTests
 {
 	const string Dialog = "UIManager/UICamera/RankingRewardDialog(Clone)";
-	const string Modal = "UIManager/UICamera/Dialog_Modal(Clone)";
-
-
 
 	/// <summary>Taps the claim and waits for the next message box.</summary>
 	static void Claim()

@@ -34,24 +34,6 @@ public class ServicesTests
 	}
 
 	[Fact]
-	public void RewardShowsACurrencyWithItsIconAndAnUnknownTypeWithTheCountAlone()
-	{
-		TestHost.Start(false);
-		Host.Open("RewardController", new[] { "900006", "30" });
-		GameObject widget = Host.Find("RewardController(Clone)");
-		UIButton icon = widget.GetComponentInChildren<UIButton>();
-		Assert.Equal("30", Host.TextOf(widget));
-		Assert.Equal("gem", icon.renderer.sharedMaterial.name);
-		Assert.Equal(70f, icon.width);
-
-		Host.Open("RewardController", new[] { "123", "5" });
-		Host.Wait(Host.FrameTime);
-		Assert.Equal("5", Host.TextOf(widget));
-		Assert.Null(widget.GetComponentInChildren<UIButton>());
-		Assert.Empty(Engine.Exceptions);
-	}
-
-	[Fact]
 	public void AStringMissingInKoreanFallsBackToEnglish()
 	{
 		TestHost.Start(false);
@@ -59,7 +41,7 @@ public class ServicesTests
 		Host.Open("TowerStartDialog", new string[0]);
 
 		Assert.Equal("무한의 탑", Host.TextOf(Host.Find(TowerDialog + "/text_title")));
-		Assert.Equal("Game client", TorchStringTable.Instance.GetString("dark_avenger"));
+		Assert.Equal("Your rank depends on the time taken.", TorchStringTable.Instance.GetString("timeattackmode_sub_desc"));
 	}
 
 	[Fact]

@@ -17,15 +17,7 @@ public class StageSkillTests
 	const string Skill = UI + "skill/";
 	const string Notice = UI + "Dialog_Notice(Clone)/";
 
-
-
 	static UIButton Btn(string path) { return Host.Find(path).GetComponent<UIButton>(); }
-
-	static JDSaveData_v1 ReadSave(string dir)
-	{
-		using (FileStream file = File.OpenRead(Path.Combine(dir, "savedata.dat")))
-			return ProtoBuf.Serializer.Deserialize<JDSaveData_v1>(file);
-	}
 
 	/// <summary>A sorceress who may play stage `stage`: stage 1 ranked in both modes, stage 2 in normal mode.</summary>
 	static JDSaveData_v1 Progress(uint stage = 3)

@@ -1,14 +1,24 @@
 using System;
 using System.IO;
+using System.Net.Sockets;
 using System.Threading;
 using obritia.Game;
 using Player;
+using Servers;
 using UnityEngine;
 using Xunit;
 
 /// <summary>Starts the player's host on a fresh, empty data folder, as a new install.</summary>
 static class TestHost
 {
+	public const string Modal = "UIManager/UICamera/Dialog_Modal(Clone)";
+
+	public static JDSaveData_v1 ReadSave(string dir)
+	{
+		using (FileStream file = File.OpenRead(Path.Combine(dir, "savedata.dat")))
+			return ProtoBuf.Serializer.Deserialize<JDSaveData_v1>(file);
+	}
+
 	/// <summary>With a save, the folder holds it first (protobuf-net, as JDGameData writes it).</summary>
 	public static string Start(bool loadFirstScene = true, JDSaveData_v1 save = null)
 	{
@@ -68,7 +78,38 @@ static class TestHost
 	public static JDSaveData_v1 SaveWithCharacter(uint classType = 1)
 	{
 		JDSaveData_v1 save = new JDSaveData_v1();
-		save.chars.Add(new JDSaveData_v1.PerCharData { classType = classType, level = 1, stage = 1, maxInvenSize = 50 });
+		save.chars.Add(new JDSaveData_v1.PerCharData { classType = classType, stage = 1, maxInvenSize = 50 });
 		return save;
 	}
+}
+
+/// <summary>The server stand-in in-process on loopback, the login server where the client looks for it, on a copy of its data folder.</summary>
+sealed class TestServers : IDisposable
+{
+	public readonly string DataDir = Path.Combine(Path.GetTempPath(), "torch-servers-" + Path.GetRandomFileName());
+	private GameServers _servers;
+
+	public TestServers(bool start = true)
+	{
+		Directory.CreateDirectory(Path.Combine(DataDir, "assets"));
+		string source = Path.Combine(AppContext.BaseDirectory, "data");
+		foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
+			File.Copy(file, Path.Combine(DataDir, Path.GetRelativePath(source, file)));
+		if (start) Start();
+	}
+
+	/// <summary>Waits while another run holds the port.</summary>
+	public void Start()
+	{
+		if (_servers == null) _servers = new GameServers(Network.LOGIN_SERVER_PORT, 0, DataDir) { Log = line => {} };
+		for (int i = 0; ; i++)
+		{
+			try { _servers.Start(); return; }
+			catch (SocketException) when (i < 150) { Thread.Sleep(200); }
+		}
+	}
+
+	public void Stop() { _servers?.Stop(); }
+
+	public void Dispose() { Stop(); }
 }

@@ -33,6 +33,24 @@ public class WidgetTests
 	}
 
 	[Fact]
+	public void RewardShowsACurrencyWithItsIconAndAnUnknownTypeWithTheCountAlone()
+	{
+		TestHost.Start(false);
+		Host.Open("RewardController", new[] { "900006", "30" });
+		GameObject widget = Host.Find("RewardController(Clone)");
+		UIButton icon = widget.GetComponentInChildren<UIButton>();
+		Assert.Equal("30", Host.TextOf(widget));
+		Assert.Equal("gem", icon.renderer.sharedMaterial.name);
+		Assert.Equal(70f, icon.width);
+
+		Host.Open("RewardController", new[] { "123", "5" });
+		Host.Wait(Host.FrameTime);
+		Assert.Equal("5", Host.TextOf(widget));
+		Assert.Null(widget.GetComponentInChildren<UIButton>());
+		Assert.Empty(Engine.Exceptions);
+	}
+
+	[Fact]
 	public void RandomBoxPopupShowsAndCancelHidesIt()
 	{
 		TestHost.Start(false);

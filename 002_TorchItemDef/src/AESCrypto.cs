@@ -31,9 +31,6 @@ public static class AESCrypto
 	/// <summary>The plain data, its length also in length; throws when the key is not the one it was sealed with or the data was changed.</summary>
 	public static byte[] DecryptString( byte[] sealedData, string key, ref Int32 length )
 	{
-		if( sealedData.Length < NONCE_SIZE + TAG_SIZE )
-			throw new CryptographicException( "the data is too short" );
-
 		byte[] data = new byte[ sealedData.Length - NONCE_SIZE - TAG_SIZE ];
 		using( AesGcm aes = new AesGcm( deriveKey( key ), TAG_SIZE ) )
 			aes.Decrypt( sealedData.AsSpan( 0, NONCE_SIZE ), sealedData.AsSpan( NONCE_SIZE + TAG_SIZE ), sealedData.AsSpan( NONCE_SIZE, TAG_SIZE ), data );

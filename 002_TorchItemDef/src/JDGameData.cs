@@ -74,10 +74,8 @@ namespace PridaRix
 			if (!_dirty)
 				return;
 
-			string tmp = SavePath + ".tmp";
-			using (FileStream fs = File.Create(tmp))
+			using (FileStream fs = File.Create(SavePath))
 				ProtoBuf.Serializer.Serialize(fs, data);
-			File.Move(tmp, SavePath, true);
 			_dirty = false;
 		}
 
@@ -125,8 +123,6 @@ namespace PridaRix
 			JDSaveData_v1 data = Data;
 			if (data.chars.Count == 0)
 				return null;
-			if (data.selCharIndex >= data.chars.Count)
-				data.selCharIndex = 0;
 			return data.chars[(int)data.selCharIndex];
 		}
 

@@ -28,20 +28,8 @@ namespace PridaRix
 		{
 			_items = new Dictionary<ItemType, ItemData>();
 
-			TextAsset asset = Resources.Load("items") as TextAsset;
-			if (null == asset)
+			foreach (string[] cols in UnityUtil.ReadTable("items"))
 			{
-				Debug.LogError("[JDItemTable] Resources/items not found");
-				return;
-			}
-
-			foreach (string line in asset.text.Split('\n'))
-			{
-				string row = line.TrimEnd('\r');
-				if (row.Length == 0 || row.StartsWith("#"))
-					continue;
-
-				string[] cols = row.Split('\t');
 				ItemData data = new ItemData();
 				data.id				= (ItemType)int.Parse(cols[0]);
 				data.category		= (ItemCategory)Enum.Parse(typeof(ItemCategory), cols[1]);

@@ -183,12 +183,12 @@ public class MenuManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The publisher's install (CPI) rewards reach this game as gifts from the shop server, which
-	/// the main menu asks for itself, so there is nothing more to request here.
+	/// The install (CPI) rewards are the publisher SDK's, and its stand-in has none to hand out,
+	/// so the request is only logged.
 	/// </summary>
 	public void RequestCPIReward()
 	{
-		TorchLogger.Log( "[MenuManager] CPI rewards come with the gift check" );
+		TorchLogger.Log( "[MenuManager] CPI reward requested" );
 	}
 
 	/// <summary>

@@ -47,16 +47,8 @@ public class Network : MonoBehaviour
 	/// <summary>The server list row of the chosen server; null when there is none.</summary>
 	public ServerInfo GetServerInfo()
 	{
-		TextAsset list = Resources.Load("serverlist") as TextAsset;
-		if (null == list)
+		foreach (string[] cols in UnityUtil.ReadTable("serverlist"))
 		{
-			TorchLogger.LogError("[Network] Resources/serverlist not found");
-			return null;
-		}
-
-		foreach (string line in list.text.Split('\n'))
-		{
-			string[] cols = line.TrimEnd('\r').Split('\t');
 			int index;
 			if (cols.Length < 3 || !int.TryParse(cols[0], out index))
 				continue;

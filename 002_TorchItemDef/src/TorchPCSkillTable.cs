@@ -32,20 +32,8 @@ public class TorchPCSkillTable
 
 	private TorchPCSkillTable()
 	{
-		TextAsset asset = Resources.Load("skills") as TextAsset;
-		if( null == asset )
+		foreach( string[] cols in UnityUtil.ReadTable("skills") )
 		{
-			Debug.LogError("[TorchPCSkillTable] Resources/skills not found");
-			return;
-		}
-
-		foreach( string line in asset.text.Split('\n') )
-		{
-			string row = line.TrimEnd('\r');
-			if( row.Length == 0 || row.StartsWith("#") )
-				continue;
-
-			string[] cols = row.Split('\t');
 			TorchRaceContext.eRaceID race = (TorchRaceContext.eRaceID)Enum.Parse(typeof(TorchRaceContext.eRaceID), cols[0]);
 			Skill skill = new Skill();
 			skill._skillIndex	= int.Parse(cols[1]);

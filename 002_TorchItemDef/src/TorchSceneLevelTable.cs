@@ -34,18 +34,7 @@ public class TorchSceneLevelTable
 
 	private TorchSceneLevelTable()
 	{
-		TextAsset asset = Resources.Load("stages") as TextAsset;
-		if( null == asset ) {
-			Debug.LogError("[TorchSceneLevelTable] Resources/stages not found");
-			return;
-		}
-
-		foreach( string line in asset.text.Split('\n') ) {
-			string row = line.TrimEnd('\r');
-			if( row.Length == 0 || row.StartsWith("#") )
-				continue;
-
-			string[] cols = row.Split('\t');
+		foreach( string[] cols in UnityUtil.ReadTable("stages") ) {
 			StageContext context = new StageContext();
 			context._stageIndex	= int.Parse(cols[1]);
 			context._levelType	= (RoomType)Enum.Parse(typeof(RoomType), cols[2]);

@@ -36,28 +36,14 @@ public class TorchStringTable : MonoBehaviour
 
 	void Awake()
 	{
-		TextAsset asset = Resources.Load("strings") as TextAsset;
-		if (asset == null)
-			Debug.LogError("[TorchStringTable] Resources/strings not found");
-		else
-			Load(asset.text);
-
-		Instance = this;
-	}
-
-	private void Load(string text)
-	{
-		foreach (string line in text.Split('\n'))
+		foreach (string[] cols in UnityUtil.ReadTable("strings"))
 		{
-			string row = line.TrimEnd('\r');
-			if (row.Length == 0 || row.StartsWith("#"))
-				continue;
-
-			string[] cols = row.Split('\t');
 			for (int i = 1; i < cols.Length; ++i)
 				cols[i] = cols[i].Replace("\\n", "\n");
 			_texts[cols[0]] = cols;
 		}
+
+		Instance = this;
 	}
 
 	/// <summary>The language kept in the settings; English until one is chosen.</summary>

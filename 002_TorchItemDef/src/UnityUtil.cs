@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 public static class UnityUtil
@@ -21,5 +22,28 @@ public static class UnityUtil
 				return found;
 		}
 		return null;
+	}
+
+	/// <summary>
+	/// The rows of the tab-separated data file Resources/NAME: one string array a line, blank lines
+	/// and lines starting with # left out. No rows when the file is missing.
+	/// </summary>
+	public static List<string[]> ReadTable(string name)
+	{
+		List<string[]> rows = new List<string[]>();
+		TextAsset asset = Resources.Load(name) as TextAsset;
+		if (null == asset)
+		{
+			Debug.LogError("[UnityUtil] Resources/" + name + " not found");
+			return rows;
+		}
+
+		foreach (string line in asset.text.Split('\n'))
+		{
+			string row = line.TrimEnd('\r');
+			if (row.Length > 0 && !row.StartsWith("#"))
+				rows.Add(row.Split('\t'));
+		}
+		return rows;
 	}
 }

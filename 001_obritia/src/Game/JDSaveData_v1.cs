@@ -94,21 +94,6 @@ namespace obritia.Game
         get { return _classType; }
         set { _classType = value; }
       }
-      private string _charName = "";
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-      [global::System.ComponentModel.DefaultValue("")]
-      public string charName
-      {
-        get { return _charName; }
-        set { _charName = value; }
-      }
-      private uint _level;
-      [global::ProtoBuf.ProtoMember(3, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-      public uint level
-      {
-        get { return _level; }
-        set { _level = value; }
-      }
       private uint _stage;
       [global::ProtoBuf.ProtoMember(4, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public uint stage
