@@ -11,7 +11,6 @@ using static TestHost;
 /// <summary>Jobs 7 to 10: the main menu, the gift box, the settings and the support dialog, after the login.</summary>
 public class MainMenuTests
 {
-	const string UI = "UIManager/UICamera/";
 	const string Main = UI + "main/";
 	const string Settings = UI + "settings/";
 	const string Gift = UI + "Dialog_OpGiftNotice(Clone)/";

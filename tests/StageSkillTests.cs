@@ -11,7 +11,6 @@ using static TestHost;
 /// <summary>Jobs 11 and 12: the single play stage menu and the skill relocation dialog.</summary>
 public class StageSkillTests
 {
-	const string UI = "UIManager/UICamera/";
 	const string Map = UI + "stage/stage_map/stage_buttons/";
 	const string Dlg = UI + "stage/dialog_stage_info/";
 	const string Skill = UI + "skill/";

@@ -11,7 +11,8 @@ using Xunit;
 /// <summary>Starts the player's host on a fresh, empty data folder, as a new install.</summary>
 static class TestHost
 {
-	public const string Modal = "UIManager/UICamera/Dialog_Modal(Clone)";
+	public const string UI = "UIManager/UICamera/";
+	public const string Modal = UI + "Dialog_Modal(Clone)";
 
 	public static JDSaveData_v1 ReadSave(string dir)
 	{
