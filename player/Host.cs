@@ -95,6 +95,9 @@ namespace Player
 
 		public static void Tap(string path) { Find(path).GetComponent<UIButton>().Tap(); }
 
+		/// <summary>A person types into the text field: its text becomes what was typed.</summary>
+		public static void Type(string path, string text) { Find(path).GetComponent<UITextField>().Text = text; }
+
 		public static void Send(string path, string method) { Find(path).SendMessage(method); }
 
 		public static void Drag(string path, float dx) { Find(path).GetComponent<UIButton>().Drag(dx); }

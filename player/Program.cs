@@ -7,7 +7,7 @@ namespace Player
 {
 	/// <summary>
 	/// The start: does the Unity host's part, then reads a person's input from standard input, one
-	/// command a line (wait, tap, send, drag, key escape, screen, open, quit).
+	/// command a line (wait, tap, type, send, drag, key escape, screen, open, quit).
 	/// </summary>
 	public static class Program
 	{
@@ -41,6 +41,7 @@ namespace Player
 			{
 				case "wait": Host.Wait(float.Parse(w[1], CultureInfo.InvariantCulture), true); break;
 				case "tap": Host.Tap(w[1]); Host.Wait(Host.FrameTime, true); break;
+				case "type": Host.Type(w[1], string.Join(" ", w[2..])); Host.Wait(Host.FrameTime, true); break;
 				case "send": Host.Send(w[1], w[2]); Host.Wait(Host.FrameTime, true); break;
 				case "drag": Host.Drag(w[1], float.Parse(w[2], CultureInfo.InvariantCulture)); Host.Wait(Host.FrameTime, true); break;
 				case "key" when w.Length > 1 && w[1] == "escape": Host.Back(); break;

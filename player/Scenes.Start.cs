@@ -48,6 +48,12 @@ namespace Player
 			StageMenu(menus._menus[1]);
 			SkillMenu(menus._menus[3]);
 			SettingsMenu(menus._menus[5]);
+			// The network modes' login screen and the character screen are blank placeholders: only Back.
+			foreach (int i in new[] { 2, 4 })
+			{
+				Label(Button("btn_back", menus._menus[i].transform, "OnBtnBack", menus), "Back");
+				menus._menus[i].SetActiveRecursively(false);
+			}
 			IapManagers(managers);
 
 			GoldGemBPController wallet = Add<GoldGemBPController>("GoldGemBP", uiRoot);
