@@ -77,7 +77,7 @@ namespace Player
 					_rdoLang = Label(Button("rdo_" + names[i, 0], langs), names[i, 1]),
 				};
 
-			Label(Button("btn_back", root, "OnBtnBack", Object.FindObjectOfType<MenuManager>()), "Back");
+			BackButton(root);
 		}
 
 		[Prefab("Dialog_OpGiftNotice")]

@@ -42,7 +42,7 @@ namespace Player
 			stage._dialogStageInfo_StartGame = Button("btn_start", dlg, "OnBtnStart", stage);
 			Label(Button("btn_cancel", dlg, "OnBtnCancel", stage), "Cancel");
 
-			Label(Button("btn_back", root, "OnBtnBack", Object.FindObjectOfType<MenuManager>()), "Back");
+			BackButton(root);
 			menu.SetActiveRecursively(false);
 		}
 
@@ -80,7 +80,7 @@ namespace Player
 			}
 
 			Add<UIButton>("UI_Emphas_Circle", root);
-			Label(Button("btn_back", root, "OnBtnBack", Object.FindObjectOfType<MenuManager>()), "Back");
+			BackButton(root);
 			menu.SetActiveRecursively(false);
 		}
 

@@ -51,7 +51,7 @@ namespace Player
 			// The network modes' login screen and the character screen are blank placeholders: only Back.
 			foreach (int i in new[] { 2, 4 })
 			{
-				Label(Button("btn_back", menus._menus[i].transform, "OnBtnBack", menus), "Back");
+				BackButton(menus._menus[i].transform);
 				menus._menus[i].SetActiveRecursively(false);
 			}
 			IapManagers(managers);

@@ -35,6 +35,12 @@ namespace Player
 			return btn;
 		}
 
+		/// <summary>A menu's Back button: MenuManager takes it back to the main menu.</summary>
+		public static void BackButton(Transform menu)
+		{
+			Label(Button("btn_back", menu, "OnBtnBack", Object.FindObjectOfType<MenuManager>()), "Back");
+		}
+
 		public static Material Mat(string name) { return new Material { name = name }; }
 
 		[Scene(Host.FirstScene)]
