@@ -211,9 +211,12 @@ public class IAPManager : MonoBehaviour
 
     public void ClearTransaction()
     {
-        // A new object, not a blanked one: a resumed purchase's _tr is the saved list entry itself,
-        // which must keep its ids when the purchase stays unfinished.
-        _tr = new Transaction();
+        _tr._state        = Transaction.State.TR_NONE;
+        _tr._orderId      = string.Empty;
+        _tr._productId    = string.Empty;
+        _tr._signature    = string.Empty;
+        _tr._developerPayload = string.Empty;
+        _tr._originalJson = string.Empty;
     }
 
     public void PurchaseProduct(string productId, string trid)
@@ -414,9 +417,9 @@ public class IAPManager : MonoBehaviour
         }
         else
         {
-            // Resuming makes the saved object itself the current transaction, so later state
-            // changes are written into the list entry.
-            Instance._tr = savedTr;
+            // Resuming works on a copy of the saved entry, so later state changes and clears do
+            // not touch the list entry.
+            Instance._tr = CloneTransaction(savedTr);
         }
         
         
