@@ -128,7 +128,7 @@ public class LogoLoginTests
 	}
 
 	[Fact]
-	public void ADeviceCheckThatCannotConnectShowsTheFailureAndARetryReachesTheTitle()
+	public void ADeviceCheckThatCannotConnectOrIsRefusedShowsTheFailureAndARetryReachesTheTitle()
 	{
 		using (TestServers servers = new TestServers())
 		{
@@ -144,6 +144,18 @@ public class LogoLoginTests
 			Host.Tap(Modal + "/btn_ok");
 			WaitFor(TitleReady);
 			Assert.NotNull(Host.Find("btn_login"));
+			Assert.Empty(Engine.Exceptions);
+
+			// A device with a blank id is refused; the retry waits for the server's new answer.
+			string uuid = Path.Combine(TestHost.Start(), "ralratia_uuid.txt");
+			File.WriteAllText(uuid, "");
+			WaitFor(() => Host.Find(Download + "/btn_ok") != null);
+			Host.Tap(Download + "/btn_ok");
+			WaitFor(() => Host.Find(Modal) != null);
+			Assert.Equal(S("connect_fail") + " [-3]", Text(Modal + "/text_message"));
+			File.Delete(uuid);
+			Host.Tap(Modal + "/btn_ok");
+			WaitFor(TitleReady);
 			Assert.Empty(Engine.Exceptions);
 		}
 	}

@@ -445,6 +445,7 @@ public class LogoSceneHandler : MonoBehaviour
 		}
 		else
 		{
+			_checkAns = null;
 			Network.Instance.SendCheckDeviceLoginReq(OnCheckDeviceLoginAns);
 			
 			// 주어진 시간동안 대기.
@@ -504,8 +505,8 @@ public class LogoSceneHandler : MonoBehaviour
 	
 	private void OnRetryCheckDeviceLogin( ModalDialogController dialog )
 	{
-		// A retry reuses _checkAns, which is never reset, so a reply kept from an earlier attempt
-		// skips the wait.
+		// A retry runs the whole check again; _checkAns is cleared before each request, so the
+		// new reply is awaited.
 		StartCoroutine("Process_CheckDeviceLogin");
 	}
 	
