@@ -179,14 +179,14 @@ public class OpGiftNoticeDialog : MonoBehaviour
 
 		enableButton(_btnExit, false);
 		
-		// On a failed send, the buttons are re-enabled before the fail status is set, so the popup
-		// stays usable.
+		// On a failed send, the buttons are re-enabled, the fail status is set and the popup closes.
 		if (!ShopClient.Instance.SendRecvOpGiftReq( _giftInfo.giftId, OnOpRecvGiftAns ))
 		{
 			enableButton(_btnRecvGift, true);
 			enableButton(_btnExit	 , true);
 				
 			showRetryLaterNotice();
+			Show(false, _giftInfo);
 			return;
 		}
 		
