@@ -264,7 +264,7 @@ public class MainMenuTests
 			File.WriteAllText(Path.Combine(dir, "ralratia_uuid.txt"), "device-1234");
 			JDGameData.Settings_Server = 3;
 			Host.Tap(Settings + "btn_coupon");
-			Assert.EndsWith("/coupon/kr/?uuid=PSojOzwmYmRifHo=&server=aQ==", Engine.OpenedUrls[0]);
+			Assert.EndsWith("/coupon/kr/?uuid=PSojOzwmYmRifHo%3D&server=aQ%3D%3D", Engine.OpenedUrls[0]);
 			JDGameData.Settings_Server = 1;
 
 			Host.Tap(Settings + "btn_back");

@@ -367,11 +367,11 @@ public class SettingsMenuController : MonoBehaviour {
 		// the query string.
 		string uuid = xorEncode(PridaRix.JDGameData.GetUUID(), "YOUR_COUPON_KEY");
 		string convServer = xorEncode( server.ToString(), "YOUR_COUPON_KEY");
-		// The encoded values are Base64, and they are placed into the query without URL-escaping.
+		// The encoded values are Base64, and they are URL-escaped before they are placed into the query.
 		string url = String.Format("http://crossevent.example/event/dark_avenger/coupon/{0}/?uuid={1}&server={2}",
                 langStrCode,
-                uuid,
-                convServer);
+                Uri.EscapeDataString(uuid),
+                Uri.EscapeDataString(convServer));
 		Application.OpenURL(url);   
 	}
 
