@@ -152,7 +152,10 @@ public class SkillRelocationDialog : MonoBehaviour
                 sbg._btnEquipedSkill.gameObject.SetActiveRecursively(true);
             }
             else
+            {
+                sbg._btnEquipedSkill.Data = null;
                 sbg._btnEquipedSkill.gameObject.SetActiveRecursively(false);
+            }
         }
 
         _selectedButton = null;
