@@ -554,7 +554,7 @@ public partial class TorchMobLevelTable : MonoBehaviour
         MobLevelData data26 = new MobLevelData();
         data26.level = 26;
         data26.attack = 1020;
-        data26.hp = 43208;
+        data26.hp = 59408;
         data26.gainExp = 6475;
 
         data26.attackSpeedRate = 1f;
