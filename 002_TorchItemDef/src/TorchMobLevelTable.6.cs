@@ -475,7 +475,7 @@ public partial class TorchMobLevelTable : MonoBehaviour
         {
             level = 23,
             attack = 171,
-            hp = 1285,
+            hp = 1117,
             gainExp = 243,
             attackSpeedRate = 1f,
             moveSpeed = 3.9f,
