@@ -11,7 +11,7 @@ namespace Player
 		/// <summary>The menus' names, as MenuManager.ChangeMenu takes them.</summary>
 		public static readonly string[] MenuNames = { "main", "stage", "login", "skill", "char", "settings" };
 
-		// Each menu's contents, built into its (hidden) root by the issue that brings that menu.
+		// Each menu's contents, built into its (hidden) root.
 		static partial void MainMenu(GameObject menu);
 		static partial void StageMenu(GameObject menu);
 		static partial void SkillMenu(GameObject menu);

@@ -10,7 +10,7 @@ using obritia.Game;
 using obritia.Login;
 using obritia.Shop;
 
-// Job 19: each message family encodes and decodes through protobuf-net as its comments say.
+// Each message family encodes and decodes through protobuf-net as its comments say.
 public class ContractTests
 {
 	static byte[] Bytes(object msg)

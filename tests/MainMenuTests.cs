@@ -8,7 +8,7 @@ using UnityEngine;
 using Xunit;
 using static TestHost;
 
-/// <summary>Jobs 7 to 10: the main menu, the gift box, the settings and the support dialog, after the login.</summary>
+/// <summary>The main menu, the gift box, the settings and the support dialog, after the login.</summary>
 public class MainMenuTests
 {
 	const string Main = UI + "main/";

@@ -8,7 +8,7 @@ using UnityEngine;
 using Xunit;
 using static TestHost;
 
-/// <summary>Jobs 11 and 12: the single play stage menu and the skill relocation dialog.</summary>
+/// <summary>The single play stage menu and the skill relocation dialog.</summary>
 public class StageSkillTests
 {
 	const string Map = UI + "stage/stage_map/stage_buttons/";
