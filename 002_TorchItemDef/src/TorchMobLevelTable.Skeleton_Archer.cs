@@ -1160,6 +1160,6 @@ public partial class TorchMobLevelTable : UnityEngine.MonoBehaviour
         // Clear of _mobLevelDataList for another table leaves these sixty rows in place. Storing
         // the list directly would let the next fill overwrite this entry. The array holds exactly
         // the sixty rows added above, in level order.
-        this._table.Add((object)100, (object)this._mobLevelDataList.ToArray());
+        this._table.Add(100, this._mobLevelDataList.ToArray());
     }
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 public partial class TorchMobLevelTable : MonoBehaviour
 {
     /// <summary>
-    /// Builds the sixty per-level rows for this mob type and stores them under key 0x21 in _table.
+    /// Builds the sixty per-level rows for this mob type and stores them under key 33 in _table.
     /// Rows are added in level order, so row index = level - 1 (level 1 at index 0, level 60 at
     /// index 59).
     /// </summary>
@@ -1131,9 +1131,9 @@ public partial class TorchMobLevelTable : MonoBehaviour
         mobLevelData60.blockProb = 0f;
         _mobLevelDataList.Add(mobLevelData60);
         // ToArray snapshots the list, so the Clear at the top of the next table builder cannot
-        // empty this stored array. Dictionary.Add throws ArgumentException if 0x21 is already
+        // empty this stored array. Dictionary.Add throws ArgumentException if 33 is already
         // present, so calling this method twice on the same _table fails here rather than
         // replacing the rows.
-        _table.Add(0x21, _mobLevelDataList.ToArray());
+        _table.Add(33, _mobLevelDataList.ToArray());
     }
 }
