@@ -1131,7 +1131,7 @@ public partial class TorchMobLevelTable : MonoBehaviour
         mobLevelData60.blockProb = 0f;
         _mobLevelDataList.Add(mobLevelData60);
         // ToArray snapshots the list, so the Clear at the top of the next table builder cannot
-        // empty this stored array. Dictionary.Add throws ArgumentException if 33 is already
+        // empty this stored array. Hashtable.Add throws ArgumentException if 33 is already
         // present, so calling this method twice on the same _table fails here rather than
         // replacing the rows.
         _table.Add(33, _mobLevelDataList.ToArray());
